@@ -1,0 +1,394 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using MySql.Data.MySqlClient;
+using C1.C1Excel;
+namespace a
+{
+public sealed partial class MethodService : Form
+{
+  /// <summary>
+  /// Every control is first reset to its default and then overridden for the chosen source type. A
+  /// type with no branch of its own, or no selection at all, leaves the defaults in place.
+  /// </summary>
+  private void PrintEditor(object sender, EventArgs e)
+  {
+    ControlManager.ExtractMethod(cb, BookmarkEditor.ExtractMethod(4900) != 0);
+    ControlManager.ExtractMethod(cc, BookmarkEditor.ExtractMethod(4904) != 0);
+    ControlManager.ExtractMethod(windowCollection, BookmarkEditor.ExtractMethod(4908) != 0);
+    string sourceType = VectorTable.ExtractMethod(aq);
+    if (sourceType == null) return;
+    if (DatabaseHelper.ExtractMethod(sourceType, TemplateHelper.ExtractMethod(2941)))
+    {
+      ControlManager.ExtractMethod(cb, BookmarkEditor.ExtractMethod(4912) != 0);
+      ControlManager.ExtractMethod(cc, BookmarkEditor.ExtractMethod(4916) != 0);
+      ControlManager.ExtractMethod(windowCollection, BookmarkEditor.ExtractMethod(4920) != 0);
+    }
+    else if (DatabaseHelper.ExtractMethod(sourceType, TemplateHelper.ExtractMethod(2602)) || DatabaseHelper.ExtractMethod(sourceType, TemplateHelper.ExtractMethod(2646)))
+    {
+      ControlManager.ExtractMethod(cb, BookmarkEditor.ExtractMethod(4924) != 0);
+      ControlManager.ExtractMethod(cc, BookmarkEditor.ExtractMethod(4928) != 0);
+    }
+    else if (DatabaseHelper.ExtractMethod(sourceType, TemplateHelper.ExtractMethod(1571)))
+    {
+      // These two source types fill the same fields with preset text and differ only in the third
+      // value.
+      QueueSerializer.ExtractMethod(aj, TemplateHelper.ExtractMethod(541));
+      QueueSerializer.ExtractMethod(ae, TemplateHelper.ExtractMethod(560));
+      QueueSerializer.ExtractMethod(ag, TemplateHelper.ExtractMethod(18597));
+    }
+    else if (DatabaseHelper.ExtractMethod(sourceType, TemplateHelper.ExtractMethod(1576)))
+    {
+      QueueSerializer.ExtractMethod(aj, TemplateHelper.ExtractMethod(541));
+      QueueSerializer.ExtractMethod(ae, TemplateHelper.ExtractMethod(560));
+      QueueSerializer.ExtractMethod(ag, TemplateHelper.ExtractMethod(18604));
+    }
+  }
+
+  /// <summary>
+  /// Creates the target tables. The statements run one at a time in the listed order on a
+  /// connection built from the target choices.
+  /// </summary>
+  private void ReplaceSymbol(object sender, EventArgs e)
+  {
+    if (BookmarkStack.ExtractMethod(TreeNodeToken.ExtractMethod(bn)) == BookmarkEditor.ExtractMethod(4932)) return;
+    if (ViewSerializer.ExtractMethod(CommandSettings.ExtractMethod(bn)) == BookmarkEditor.ExtractMethod(4936)) return;
+    // The flag set here is set again at the end, after all the statements have run.
+    TreeNodeManager.ExtractMethod(timerMap, BookmarkEditor.ExtractMethod(4940) != 0);
+    ComponentLoader.ExtractMethod(ap, BookmarkEditor.ExtractMethod(4944));
+    var target = new VectorDesigner();
+    target.lastUri = VectorTable.ExtractMethod(al);
+    target.nextGenerator = VectorTable.ExtractMethod(ak);
+    target.variableList = VectorTable.ExtractMethod(am);
+    target.categoryInstance = VectorTable.ExtractMethod(an);
+    // Stops before running any statement when the target connection check fails.
+    if ((target.ExtractMethod() ? 1 : 0) == BookmarkEditor.ExtractMethod(4948)) return;
+    DataTable table = target.ExtractMethod(TemplateHelper.ExtractMethod(18617));
+    int firstValue = XmlFileTree.ExtractMethod(ConfigInfo.ExtractMethod(ContextSettings.ExtractMethod(ActionLoader.ExtractMethod(TextFileEventArgs.ExtractMethod(table), BookmarkEditor.ExtractMethod(4952)), BookmarkEditor.ExtractMethod(4956))));
+    target.em(TemplateHelper.ExtractMethod(18676));
+    target.em(TemplateHelper.ExtractMethod(18747));
+    target.em(TemplateHelper.ExtractMethod(18796));
+    target.em(TemplateHelper.ExtractMethod(18849));
+    target.em(TemplateHelper.ExtractMethod(18908));
+    target.em(TemplateHelper.ExtractMethod(18963));
+    target.em(TemplateHelper.ExtractMethod(19002));
+    target.em(TemplateHelper.ExtractMethod(19045));
+    target.em(TemplateHelper.ExtractMethod(19086));
+    target.em(TemplateHelper.ExtractMethod(19163));
+    target.em(TemplateHelper.ExtractMethod(19357));
+    target.em(TemplateHelper.ExtractMethod(19436));
+    target.em(TemplateHelper.ExtractMethod(19515));
+    target.em(TemplateHelper.ExtractMethod(19677));
+    ExtractMethod(BookmarkEditor.ExtractMethod(4960) != 0);
+    TreeNodeManager.ExtractMethod(timerMap, BookmarkEditor.ExtractMethod(4964) != 0);
+  }
+
+  /// <summary>
+  /// Finds the row whose name matches and returns its id, or adds a new row and returns the new id.
+  /// The incoming id is always overwritten on the insert path and unused on the lookup path, so
+  /// callers get the id only from the return value.
+  /// </summary>
+  private int ExtractMethod(DataTable table, int id, string name)
+  {
+    // An empty name is replaced by a fixed default before matching, so empty input never adds a
+    // row with an empty name.
+    if (DatabaseHelper.ExtractMethod(name, "")) name = TemplateHelper.ExtractMethod(19758);
+    name = MenuStack.ExtractMethod(StreamScope.ExtractMethod(name, ConnectionSettings.ExtractMethod(BookmarkEditor.ExtractMethod(4968))), ConnectionSettings.ExtractMethod(BookmarkEditor.ExtractMethod(4972)));
+    name = AssistantSet.ReplaceSymbol(name);
+    DataRow[] matches = ActivityLoader.ExtractMethod(table, StubLoader.ExtractMethod(TemplateHelper.ExtractMethod(19771), name, TemplateHelper.ExtractMethod(10264)));
+    if (BuilderLayout.ExtractMethod(matches) == (nuint)(nint)BookmarkEditor.ExtractMethod(4976))
+    {
+      // The candidate id starts from the row count plus a fixed offset. It then steps upward until
+      // no row carries it, so gaps in the ids or ids above the count never produce a duplicate.
+      id = VectorEventArgs.ExtractMethod(TextFileEventArgs.ExtractMethod(table)) + BookmarkEditor.ExtractMethod(4980);
+      while (BuilderLayout.ExtractMethod(ActivityLoader.ExtractMethod(table, MenuCollection.ExtractMethod(TemplateHelper.ExtractMethod(19786), (object)id))) > (nuint)(nint)BookmarkEditor.ExtractMethod(4988))
+      {
+        id += BookmarkEditor.ExtractMethod(4984);
+      }
+      DataRowCollection rows = TextFileEventArgs.ExtractMethod(table);
+      object[] values = WindowLoader.ExtractMethod(BookmarkEditor.ExtractMethod(4992));
+      values[BookmarkEditor.ExtractMethod(4996)] = LineOptions.ExtractMethod(ref id);
+      values[BookmarkEditor.ExtractMethod(5000)] = name;
+      StubDesigner.ExtractMethod(rows, values);
+      return id;
+    }
+    else return XmlFileTree.ExtractMethod(ConfigInfo.ExtractMethod(IconConverter.ExtractMethod(matches[BookmarkEditor.ExtractMethod(5004)], TemplateHelper.ExtractMethod(19799))));
+  }
+
+  /// <summary>
+  /// Imports the first sheet of the chosen workbook into the grid for review. The header row
+  /// becomes the columns, and each following row becomes a grid row behind a leading check box.
+  /// </summary>
+  private void DisconnectTextFile(object sender, EventArgs e)
+  {
+    string filePath = "";
+    C1XLBook book = View.ExtractMethod();
+    OpenFileDialog dialog = Symbol.ExtractMethod();
+    Package.ExtractMethod(dialog, TemplateHelper.ExtractMethod(19808));
+    DialogResult result = TreeNodeList.ExtractMethod(dialog);
+    // Any dialog result other than the expected one ends the import before the grid is touched.
+    if ((int)result == BookmarkEditor.ExtractMethod(5008))
+    {
+      filePath = LineLoader.ExtractMethod(dialog);
+    }
+    else return;
+    DataGridViewCheckBoxColumn checkColumn = AssistantToken.ExtractMethod();
+    ConnectionStack.ExtractMethod(checkColumn, (DataGridViewAutoSizeColumnMode)BookmarkEditor.ExtractMethod(5012));
+    ConditionScope.ExtractMethod(checkColumn, BookmarkEditor.er(5016));
+    ControlOptions.ExtractMethod(checkColumn, "");
+    NodeEditor.ExtractMethod(checkColumn, TemplateHelper.ExtractMethod(19857));
+    ResourceAttribute.ExtractMethod(checkColumn, BookmarkEditor.ExtractMethod(5020) != 0);
+    IconEditor.ExtractMethod(checkColumn, (DataGridViewTriState)BookmarkEditor.ExtractMethod(5024));
+    PartitionResolver.ExtractMethod(checkColumn, BookmarkEditor.ExtractMethod(5028));
+    // Rows and columns are cleared before the check column is added, so the check column is always
+    // the first grid column and a repeat import never stacks columns.
+    DialogAttribute.ExtractMethod(CommandSettings.ExtractMethod(bn));
+    ConnectionFactory.ExtractMethod(TreeNodeToken.ExtractMethod(bn));
+    BuilderDictionary.ExtractMethod(TreeNodeToken.ExtractMethod(bn), checkColumn);
+    EmulatorService.ExtractMethod(book, LineLoader.ExtractMethod(dialog));
+    int columnCount = BookmarkEditor.ExtractMethod(5032);
+    for (int column = BookmarkEditor.ExtractMethod(5036); (column > BookmarkEditor.ExtractMethod(5084) ? 1 : 0) == BookmarkEditor.ExtractMethod(5088); column += BookmarkEditor.ExtractMethod(5080))
+    {
+      // The header scan stops at the first null or empty cell. Columns after a gap in the header
+      // row are not imported.
+      if ((ToolboxList.ExtractMethod(VectorCollection.ExtractMethod(WindowQueue.ExtractMethod(Plugin.ExtractMethod(book), BookmarkEditor.ExtractMethod(5040)), BookmarkEditor.ExtractMethod(5044), column)) == null ? BookmarkEditor.ExtractMethod(5056) : (ToolboxList.ExtractMethod(VectorCollection.ExtractMethod(WindowQueue.ExtractMethod(Plugin.ExtractMethod(book), BookmarkEditor.ExtractMethod(5048)), BookmarkEditor.ExtractMethod(5052), column)) == (object)"" ? 1 : 0)) != 0) break;
+      columnCount += BookmarkEditor.ExtractMethod(5060);
+      // The grid column name is a fixed prefix plus the sheet column index. The cell writes below
+      // build the same name, so the two must stay in step.
+      NetworkDictionary.ExtractMethod(TreeNodeToken.ExtractMethod(bn), DockingPaneDictionary.ExtractMethod(TemplateHelper.ExtractMethod(19868), LineOptions.ExtractMethod(ref column)), StreamScope.ExtractMethod(MenuStack.ExtractMethod(ConfigInfo.ExtractMethod(ToolboxList.ExtractMethod(VectorCollection.ExtractMethod(WindowQueue.ExtractMethod(Plugin.ExtractMethod(book), BookmarkEditor.ExtractMethod(5064)), BookmarkEditor.ExtractMethod(5068), column))), ConnectionSettings.ExtractMethod(BookmarkEditor.ExtractMethod(5072))), ConnectionSettings.ExtractMethod(BookmarkEditor.ExtractMethod(5076))));
+    }
+    for (int row = BookmarkEditor.ExtractMethod(5092); row < DockingPaneEditor.ExtractMethod(StubDictionary.ExtractMethod(WindowQueue.ExtractMethod(Plugin.ExtractMethod(book), BookmarkEditor.ExtractMethod(5160)))); row += BookmarkEditor.ExtractMethod(5156))
+    {
+      if (ToolboxList.ExtractMethod(VectorCollection.ExtractMethod(WindowQueue.ExtractMethod(Plugin.ExtractMethod(book), BookmarkEditor.ExtractMethod(5096)), row, BookmarkEditor.ExtractMethod(5100))) == BuilderSite.lastUri) ProcessService.ExtractMethod(VectorCollection.ExtractMethod(WindowQueue.ExtractMethod(Plugin.ExtractMethod(book), BookmarkEditor.ExtractMethod(5104)), row, BookmarkEditor.ExtractMethod(5108)), "");
+      string firstCell = ActionSerializer.ExtractMethod(ActionSerializer.ExtractMethod(ConfigInfo.ExtractMethod(ToolboxList.ExtractMethod(VectorCollection.ExtractMethod(WindowQueue.ExtractMethod(Plugin.ExtractMethod(book), BookmarkEditor.ExtractMethod(5112)), row, BookmarkEditor.ExtractMethod(5116)))), TemplateHelper.ExtractMethod(1410), ""), TemplateHelper.ExtractMethod(19871), "");
+      try
+      {
+        // Reading stops at the first row whose cleaned first cell makes this call throw, so any
+        // later rows are never imported. The cleaned text is written back to the sheet only when
+        // the call succeeds.
+        DeploymentStream.ExtractMethod(firstCell);
+        ProcessService.ExtractMethod(VectorCollection.ExtractMethod(WindowQueue.ExtractMethod(Plugin.ExtractMethod(book), BookmarkEditor.ExtractMethod(5120)), row, BookmarkEditor.ExtractMethod(5124)), firstCell);
+      }
+      catch { break; }
+      DiskEditor.ExtractMethod(CommandSettings.ExtractMethod(bn));
+      for (int cell = BookmarkEditor.ExtractMethod(5128); cell < columnCount; cell += BookmarkEditor.ExtractMethod(5152))
+      {
+        if (ToolboxList.ExtractMethod(VectorCollection.ExtractMethod(WindowQueue.ExtractMethod(Plugin.ExtractMethod(book), BookmarkEditor.ExtractMethod(5132)), row, cell)) == BuilderSite.lastUri) ProcessService.ExtractMethod(VectorCollection.ExtractMethod(WindowQueue.ExtractMethod(Plugin.ExtractMethod(book), BookmarkEditor.ExtractMethod(5136)), row, cell), "");
+        // The grid row is the sheet row minus a fixed offset. This lines the sheet rows up with
+        // the grid rows added one per data row.
+        ImageInvoker.ExtractMethod(ServerSettings.ExtractMethod(bn, DockingPaneDictionary.ExtractMethod(TemplateHelper.ExtractMethod(19868), LineOptions.ExtractMethod(ref cell)), row - BookmarkEditor.ExtractMethod(5140)), StreamScope.ExtractMethod(ConfigInfo.ExtractMethod(ToolboxList.ExtractMethod(VectorCollection.ExtractMethod(WindowQueue.ExtractMethod(Plugin.ExtractMethod(book), BookmarkEditor.ExtractMethod(5144)), row, cell))), ConnectionSettings.ExtractMethod(BookmarkEditor.ExtractMethod(5148))));
+      }
+    }
+    // The workbook is released only after every cell has been copied into the grid.
+    DirectoryDesigner.ExtractMethod(book);
+    TreeNodeManager.ExtractMethod(at, BookmarkEditor.ExtractMethod(5164) != 0);
+  }
+
+  /// <summary>
+  /// Shows the summary once the background copy ends. The counters it reports are the same ones the
+  /// progress timer reads.
+  /// </summary>
+  private void ExtractMethod(object sender, RunWorkerCompletedEventArgs e)
+  {
+    if ((EditorResolver.ExtractMethod(bv) ? 1 : 0) == BookmarkEditor.ExtractMethod(7424))
+    {
+      string[] parts = Registry.ExtractMethod(BookmarkEditor.ExtractMethod(7428));
+      parts[BookmarkEditor.ExtractMethod(7432)] = TemplateHelper.ExtractMethod(68436);
+      parts[BookmarkEditor.ExtractMethod(7436)] = LineOptions.ExtractMethod(ref u);
+      parts[BookmarkEditor.ExtractMethod(7440)] = TemplateHelper.ExtractMethod(68453);
+      parts[BookmarkEditor.ExtractMethod(7444)] = LineOptions.ExtractMethod(ref v);
+      parts[BookmarkEditor.ExtractMethod(7448)] = TemplateHelper.ExtractMethod(68468);
+      parts[BookmarkEditor.ExtractMethod(7452)] = LineOptions.ExtractMethod(ref t);
+      DialogResult answer = PathCollection.ExtractMethod(TextFileProvider.ExtractMethod(parts));
+    }
+  }
+
+  /// <summary>
+  /// Timer tick. It moves the progress bar and refreshes the two counter labels from the shared
+  /// counters.
+  /// </summary>
+  private void CheckAspect(object sender, EventArgs e)
+  {
+    // The check on t comes first, so a tick before any total is known never divides by zero.
+    // Multiplying before dividing keeps integer division from flooring the ratio to zero, so u
+    // times the scale must fit in an int.
+    if ((uint)t > (uint)BookmarkEditor.ExtractMethod(7456)) ComponentLoader.ExtractMethod(ap, u * BookmarkEditor.ExtractMethod(7460) / t);
+    QueueSerializer.ExtractMethod(ay, StubLoader.ExtractMethod(LineOptions.ExtractMethod(ref u), TemplateHelper.ExtractMethod(569), LineOptions.ExtractMethod(ref t)));
+    QueueSerializer.ExtractMethod(ch, StubLoader.ExtractMethod(cancelToken, TemplateHelper.ExtractMethod(1131), LineOptions.ExtractMethod(ref v)));
+  }
+
+  private void RegisterXmlFile(object sender, EventArgs e)
+  {
+    ExtractMethod(BookmarkEditor.ExtractMethod(7464) != 0);
+  }
+
+  /// <summary>
+  /// Null passes through as null rather than becoming an empty string. Any other value is escaped
+  /// with MySqlHelper.EscapeString, which adds no surrounding quotes, so the statement text must
+  /// supply them.
+  /// </summary>
+  private static string EscapeSqlValue(string value)
+  {
+    return value == null ? null : MySqlHelper.EscapeString(value);
+  }
+
+  /// <summary>
+  /// Copies rows from a query on the target into new rows. Ids start from a value read from the
+  /// target before the loop.
+  /// </summary>
+  private void CloseDomain(object sender, EventArgs e)
+  {
+    p.lastUri = VectorTable.ExtractMethod(al);
+    p.nextGenerator = VectorTable.ExtractMethod(ak);
+    p.variableList = VectorTable.ExtractMethod(am);
+    p.categoryInstance = VectorTable.ExtractMethod(an);
+    DataTable table = p.ExtractMethod(TemplateHelper.ExtractMethod(79527));
+    long nextId = XmlFileTree.ExtractMethod(ConfigInfo.ExtractMethod(ContextSettings.ExtractMethod(ActionLoader.ExtractMethod(TextFileEventArgs.ExtractMethod(p.ExtractMethod(TemplateHelper.ExtractMethod(79614))), BookmarkEditor.ExtractMethod(9884)), BookmarkEditor.ExtractMethod(9888))));
+    for (int i = BookmarkEditor.ExtractMethod(9892); i < VectorEventArgs.ExtractMethod(TextFileEventArgs.ExtractMethod(table)); i += BookmarkEditor.ExtractMethod(9908))
+    {
+      // The id is advanced before each pair of statements, so neither statement ever uses the
+      // value read at the start.
+      nextId += BookmarkEditor.ExtractMethod(9896);
+      // Both statements in one pass share the same id, and each carries one escaped column of the
+      // same source row.
+      p.em(ServerLayout.ExtractMethod(TemplateHelper.ExtractMethod(79667), DeviceEventArgs.ExtractMethod(ref nextId), TemplateHelper.ExtractMethod(79714), EscapeSqlValue(ConfigInfo.ExtractMethod(ContextSettings.ExtractMethod(ActionLoader.ExtractMethod(TextFileEventArgs.ExtractMethod(table), i), BookmarkEditor.ExtractMethod(9900))))));
+      p.em(ServerLayout.ExtractMethod(TemplateHelper.ExtractMethod(79743), DeviceEventArgs.ExtractMethod(ref nextId), TemplateHelper.ExtractMethod(79818), EscapeSqlValue(ConfigInfo.ExtractMethod(ContextSettings.ExtractMethod(ActionLoader.ExtractMethod(TextFileEventArgs.ExtractMethod(table), i), BookmarkEditor.ExtractMethod(9904))))));
+    }
+    PathCollection.ExtractMethod(TemplateHelper.ExtractMethod(79853));
+  }
+
+  /// <summary>
+  /// Points both connections at the current source and target choices and fills the target list. It
+  /// then fills the source list with a query or fixed rows that depend on the source type.
+  /// </summary>
+  private void InsertEmulator(object sender, EventArgs e)
+  {
+    o.lastUri = VectorTable.ExtractMethod(aj);
+    o.nextGenerator = VectorTable.ExtractMethod(ab);
+    o.variableList = VectorTable.ExtractMethod(ae);
+    o.categoryInstance = VectorTable.ExtractMethod(ag);
+    p.lastUri = VectorTable.ExtractMethod(al);
+    p.nextGenerator = VectorTable.ExtractMethod(ak);
+    p.variableList = VectorTable.ExtractMethod(am);
+    p.categoryInstance = VectorTable.ExtractMethod(an);
+    p.el();
+    SelectionDictionary.ExtractMethod(bi, p.ExtractMethod(TemplateHelper.ExtractMethod(79866)));
+    // The display and value member names must match the columns returned by the query above.
+    ToolbarSerializer.ExtractMethod(bi, TemplateHelper.ExtractMethod(71344));
+    QueueTable.ExtractMethod(bi, TemplateHelper.ExtractMethod(19799));
+    nextGenerator = VectorTable.ExtractMethod(aq);
+    string sourceType = nextGenerator;
+    // With no source type selected, the target list is still bound but the source list keeps its
+    // earlier contents.
+    if (sourceType == null) return;
+    if (DatabaseHelper.ExtractMethod(sourceType, TemplateHelper.ExtractMethod(2941)))
+    {
+      SelectionDictionary.ExtractMethod(bk, o.ExtractMethod(TemplateHelper.ExtractMethod(80440)));
+      ToolbarSerializer.ExtractMethod(bk, TemplateHelper.ExtractMethod(71344));
+      QueueTable.ExtractMethod(bk, TemplateHelper.ExtractMethod(19799));
+    }
+    else if (DatabaseHelper.ExtractMethod(sourceType, TemplateHelper.ExtractMethod(2567)))
+    {
+      SelectionDictionary.ExtractMethod(bk, o.ExtractMethod(TemplateHelper.ExtractMethod(80596)));
+      ToolbarSerializer.ExtractMethod(bk, TemplateHelper.ExtractMethod(71344));
+      QueueTable.ExtractMethod(bk, TemplateHelper.ExtractMethod(19799));
+    }
+    else if (DatabaseHelper.ExtractMethod(sourceType, TemplateHelper.ExtractMethod(2832)))
+    {
+      SelectionDictionary.ExtractMethod(bk, o.ExtractMethod(TemplateHelper.ExtractMethod(81200)));
+      ToolbarSerializer.ExtractMethod(bk, TemplateHelper.ExtractMethod(71344));
+      QueueTable.ExtractMethod(bk, TemplateHelper.ExtractMethod(19799));
+    }
+    else if (DatabaseHelper.ExtractMethod(sourceType, TemplateHelper.ExtractMethod(2646)))
+    {
+      SelectionDictionary.ExtractMethod(bk, o.ExtractMethod(TemplateHelper.ExtractMethod(81596)));
+      // These source types bind with different member names than the others, because their queries
+      // return differently named columns.
+      ToolbarSerializer.ExtractMethod(bk, TemplateHelper.ExtractMethod(40863));
+      QueueTable.ExtractMethod(bk, TemplateHelper.ExtractMethod(8749));
+    }
+    else if (DatabaseHelper.ExtractMethod(sourceType, TemplateHelper.ExtractMethod(2602)))
+    {
+      SelectionDictionary.ExtractMethod(bk, o.ExtractMethod(TemplateHelper.ExtractMethod(82188)));
+      ToolbarSerializer.ExtractMethod(bk, TemplateHelper.ExtractMethod(40863));
+      QueueTable.ExtractMethod(bk, TemplateHelper.ExtractMethod(8749));
+    }
+    else if (DatabaseHelper.ExtractMethod(sourceType, TemplateHelper.ExtractMethod(2719)))
+    {
+      SelectionDictionary.ExtractMethod(bk, o.ExtractMethod(TemplateHelper.ExtractMethod(82188)));
+      ToolbarSerializer.ExtractMethod(bk, TemplateHelper.ExtractMethod(40863));
+      QueueTable.ExtractMethod(bk, TemplateHelper.ExtractMethod(8749));
+    }
+    else if (DatabaseHelper.ExtractMethod(sourceType, TemplateHelper.ExtractMethod(2625)))
+    {
+      SelectionDictionary.ExtractMethod(bk, o.ExtractMethod(TemplateHelper.ExtractMethod(82233)));
+      ToolbarSerializer.ExtractMethod(bk, TemplateHelper.ExtractMethod(40863));
+      QueueTable.ExtractMethod(bk, TemplateHelper.ExtractMethod(8749));
+    }
+    else if (DatabaseHelper.ExtractMethod(sourceType, TemplateHelper.ExtractMethod(2761)))
+    {
+      SelectionDictionary.ExtractMethod(bk, o.ExtractMethod(TemplateHelper.ExtractMethod(82729)));
+      ToolbarSerializer.ExtractMethod(bk, TemplateHelper.ExtractMethod(82780));
+      QueueTable.ExtractMethod(bk, TemplateHelper.ExtractMethod(82799));
+    }
+    else if (DatabaseHelper.ExtractMethod(sourceType, TemplateHelper.ExtractMethod(2578)))
+    {
+      SelectionDictionary.ExtractMethod(bk, o.ExtractMethod(TemplateHelper.ExtractMethod(82814)));
+      ToolbarSerializer.ExtractMethod(bk, TemplateHelper.ExtractMethod(71344));
+      QueueTable.ExtractMethod(bk, TemplateHelper.ExtractMethod(19799));
+    }
+    else if (DatabaseHelper.ExtractMethod(sourceType, TemplateHelper.ExtractMethod(1571)))
+    {
+      // For this source type the list is built from fixed rows instead of a query on the source
+      // connection.
+      DataTable table = ToolboxLayout.ExtractMethod();
+      // The in-memory table has the two column names used as binding members below. Renaming
+      // either one breaks the binding.
+      TextFileStack.ExtractMethod(ComponentAttribute.ExtractMethod(table), TemplateHelper.ExtractMethod(19799));
+      TextFileStack.ExtractMethod(ComponentAttribute.ExtractMethod(table), TemplateHelper.ExtractMethod(71344));
+      DataRowCollection firstRows = TextFileEventArgs.ExtractMethod(table);
+      object[] firstValues = WindowLoader.ExtractMethod(BookmarkEditor.ExtractMethod(9972));
+      firstValues[BookmarkEditor.ExtractMethod(9976)] = TemplateHelper.ExtractMethod(5172);
+      firstValues[BookmarkEditor.ExtractMethod(9980)] = TemplateHelper.ExtractMethod(83426);
+      StubDesigner.ExtractMethod(firstRows, firstValues);
+      DataRowCollection secondRows = TextFileEventArgs.ExtractMethod(table);
+      object[] secondValues = WindowLoader.ExtractMethod(BookmarkEditor.ExtractMethod(9984));
+      secondValues[BookmarkEditor.ExtractMethod(9988)] = TemplateHelper.ExtractMethod(5638);
+      secondValues[BookmarkEditor.ExtractMethod(9992)] = TemplateHelper.ExtractMethod(83441);
+      DataRow secondRow = StubDesigner.ExtractMethod(secondRows, secondValues);
+      DataRowCollection thirdRows = TextFileEventArgs.ExtractMethod(table);
+      object[] thirdValues = WindowLoader.ExtractMethod(BookmarkEditor.ExtractMethod(9996));
+      thirdValues[BookmarkEditor.ExtractMethod(10000)] = TemplateHelper.ExtractMethod(7556);
+      thirdValues[BookmarkEditor.ExtractMethod(10004)] = TemplateHelper.ExtractMethod(83458);
+      DataRow thirdRow = StubDesigner.ExtractMethod(thirdRows, thirdValues);
+      DataRowCollection fourthRows = TextFileEventArgs.ExtractMethod(table);
+      object[] fourthValues = WindowLoader.ExtractMethod(BookmarkEditor.ExtractMethod(10008));
+      fourthValues[BookmarkEditor.ExtractMethod(10012)] = TemplateHelper.ExtractMethod(7562);
+      fourthValues[BookmarkEditor.ExtractMethod(10016)] = TemplateHelper.ExtractMethod(83475);
+      DataRow fourthRow = StubDesigner.ExtractMethod(fourthRows, fourthValues);
+      DataRowCollection fifthRows = TextFileEventArgs.ExtractMethod(table);
+      object[] fifthValues = WindowLoader.ExtractMethod(BookmarkEditor.ExtractMethod(10020));
+      fifthValues[BookmarkEditor.ExtractMethod(10024)] = TemplateHelper.ExtractMethod(7559);
+      fifthValues[BookmarkEditor.ExtractMethod(10028)] = TemplateHelper.ExtractMethod(83494);
+      DataRow fifthRow = StubDesigner.ExtractMethod(fifthRows, fifthValues);
+      SelectionDictionary.ExtractMethod(bk, table);
+      ToolbarSerializer.ExtractMethod(bk, TemplateHelper.ExtractMethod(71344));
+      QueueTable.ExtractMethod(bk, TemplateHelper.ExtractMethod(19799));
+    }
+    else if (DatabaseHelper.ExtractMethod(sourceType, TemplateHelper.ExtractMethod(2823)))
+    {
+      SelectionDictionary.ExtractMethod(bk, o.ExtractMethod(TemplateHelper.ExtractMethod(83503)));
+      ToolbarSerializer.ExtractMethod(bk, TemplateHelper.ExtractMethod(71344));
+      QueueTable.ExtractMethod(bk, TemplateHelper.ExtractMethod(19799));
+    }
+    else if (DatabaseHelper.ExtractMethod(sourceType, TemplateHelper.ExtractMethod(2788)))
+    {
+      SelectionDictionary.ExtractMethod(bk, o.ExtractMethod(TemplateHelper.ExtractMethod(83793)));
+      ToolbarSerializer.ExtractMethod(bk, TemplateHelper.ExtractMethod(71344));
+      QueueTable.ExtractMethod(bk, TemplateHelper.ExtractMethod(19799));
+    }
+  }
+}
+}
