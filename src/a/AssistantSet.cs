@@ -431,8 +431,9 @@ namespace a
             return XmlFileTree.ExtractMethod(Outline.ExtractMethod(s, OutlineConverter.ExtractMethod(s) - BookmarkEditor.ExtractMethod(856), BookmarkEditor.ExtractMethod(860)));
         }
         /// <summary>
-        /// Three-level form of ExtractMethod(int). The low part comes from the remainder and the
-        /// middle part from a quotient. A top part is added only at or above a second threshold.
+        /// Three-level form of ExtractMethod(int). The low part comes from the remainder, the middle
+        /// part from the quotient of what is left below the top unit, and a top part is added only
+        /// at or above a second threshold.
         /// </summary>
         public static string ReplaceSymbol(int strOriginalCalendar)
         {
@@ -456,7 +457,7 @@ namespace a
                 if (strOriginalCalendar < BookmarkEditor.ExtractMethod(1004)) return StubLoader.ExtractMethod(TemplateHelper.ExtractMethod(1155), strForm, strDay);
                 else
                 {
-                    num1 = strOriginalCalendar / BookmarkEditor.ExtractMethod(1008);
+                    num1 = strOriginalCalendar % BookmarkEditor.ExtractMethod(1048) / BookmarkEditor.ExtractMethod(1008);
                     strMinute = DialogManager.ExtractMethod(LineOptions.ExtractMethod(ref num1), BookmarkEditor.ExtractMethod(1012), (char)BookmarkEditor.ExtractMethod(1016));
 
                     if (strOriginalCalendar < BookmarkEditor.ExtractMethod(1020))

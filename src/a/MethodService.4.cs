@@ -858,7 +858,7 @@ namespace a
             ToolboxLoader.ExtractMethod(bo, BookmarkEditor.ExtractMethod(15408));
             QueueSerializer.ExtractMethod(bo, TemplateHelper.ExtractMethod(113402));
             OutlineStream.ExtractMethod(bo, BookmarkEditor.ExtractMethod(15412) != 0);
-            ContextOptions.ExtractMethod(bo, new System.EventHandler(ChangeToolbox));
+            ContextOptions.ExtractMethod(bo, new System.EventHandler(CloseDomain));
             FormQueue.ExtractMethod(bu, (System.Windows.Forms.AnchorStyles)BookmarkEditor.ExtractMethod(15416));
             StoreSettings.ExtractMethod(bu, new System.Drawing.Point(BookmarkEditor.ExtractMethod(15420), BookmarkEditor.ExtractMethod(15424)));
             PartitionService.NavigateFile(bu, TemplateHelper.ExtractMethod(113411));
@@ -872,7 +872,7 @@ namespace a
             ToolboxLoader.ExtractMethod(bp, BookmarkEditor.ExtractMethod(15460));
             QueueSerializer.ExtractMethod(bp, TemplateHelper.ExtractMethod(113459));
             OutlineStream.ExtractMethod(bp, BookmarkEditor.ExtractMethod(15464) != 0);
-            ContextOptions.ExtractMethod(bp, new System.EventHandler(InsertActivity));
+            ContextOptions.ExtractMethod(bp, new System.EventHandler(AllocateSolution));
             StoreSettings.ExtractMethod(parentName, new System.Drawing.Point(BookmarkEditor.ExtractMethod(15468), BookmarkEditor.ExtractMethod(15472)));
             PartitionService.NavigateFile(parentName, TemplateHelper.ExtractMethod(113480));
             StubProvider.ExtractMethod(parentName, new System.Drawing.Size(BookmarkEditor.ExtractMethod(15476), BookmarkEditor.ExtractMethod(15480)));
@@ -886,7 +886,7 @@ namespace a
             ToolboxLoader.ExtractMethod(windowCollection, BookmarkEditor.ExtractMethod(15508));
             QueueSerializer.ExtractMethod(windowCollection, TemplateHelper.ExtractMethod(113563));
             OutlineStream.ExtractMethod(windowCollection, BookmarkEditor.ExtractMethod(15512) != 0);
-            ContextOptions.ExtractMethod(windowCollection, new System.EventHandler(Open));
+            ContextOptions.ExtractMethod(windowCollection, new System.EventHandler(FreeView));
             StoreSettings.ExtractMethod(userDataDisposed, new System.Drawing.Point(BookmarkEditor.ExtractMethod(15516), BookmarkEditor.ExtractMethod(15520)));
             PartitionService.NavigateFile(userDataDisposed, TemplateHelper.ExtractMethod(113596));
             StubProvider.ExtractMethod(userDataDisposed, new System.Drawing.Size(BookmarkEditor.ExtractMethod(15524), BookmarkEditor.ExtractMethod(15528)));

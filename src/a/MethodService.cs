@@ -187,11 +187,15 @@ public sealed partial class MethodService : Form
   }
 
   /// <summary>
-  /// Shows the summary once the background copy ends. The counters it reports are the same ones the
-  /// progress timer reads.
+  /// Stops the progress timer, gives the start and stop buttons back and shows the summary once the
+  /// background copy ends. The counters it reports are the same ones the progress timer reads.
   /// </summary>
   private void ExtractMethod(object sender, RunWorkerCompletedEventArgs e)
   {
+    OptionsEventArgs.ExtractMethod(bf, false);
+    CheckAspect(null, ProcessList.lastUri);
+    TreeNodeManager.ExtractMethod(at, !EditorResolver.ExtractMethod(bv));
+    TreeNodeManager.ExtractMethod(az, false);
     if ((EditorResolver.ExtractMethod(bv) ? 1 : 0) == BookmarkEditor.ExtractMethod(7424))
     {
       string[] parts = Registry.ExtractMethod(BookmarkEditor.ExtractMethod(7428));

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 using C1.C1Excel;
 
 
-namespace vellelor
+namespace a
 {
     public sealed partial class MethodService : System.Windows.Forms.Form
     {

@@ -1,0 +1,9 @@
+namespace a
+{
+    internal static partial class BookmarkEditor
+    {
+        private static readonly double[] layout =
+        {
+        };
+    }
+}

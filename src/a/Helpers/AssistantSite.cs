@@ -1,0 +1,10 @@
+namespace a
+{
+    internal static class AssistantSite
+    {
+        public static bool ExtractMethod(string a, string b)
+        {
+            return a != b;
+        }
+    }
+}

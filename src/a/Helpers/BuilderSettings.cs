@@ -1,0 +1,10 @@
+namespace a
+{
+    internal static class BuilderSettings
+    {
+        public static System.TimeSpan ExtractMethod(ref System.DateTime value)
+        {
+            return value.TimeOfDay;
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace a
+{
+    internal static class BuilderSite
+    {
+        public static object lastUri;
+    }
+}

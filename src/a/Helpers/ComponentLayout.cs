@@ -1,0 +1,10 @@
+namespace a
+{
+    internal static class ComponentLayout
+    {
+        public static void ExtractMethod(System.Windows.Forms.DataGridView control, bool value)
+        {
+            control.AllowUserToDeleteRows = value;
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace a
+{
+    internal static class ConditionFactory
+    {
+        public static int ExtractMethod(string a, string b)
+        {
+            return string.Compare(a, b);
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace a
+{
+    internal static class ConditionSerializer
+    {
+        public static System.Windows.Forms.Button ExtractMethod()
+        {
+            return new System.Windows.Forms.Button();
+        }
+    }
+}

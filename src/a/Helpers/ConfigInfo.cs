@@ -1,0 +1,10 @@
+namespace a
+{
+    internal static class ConfigInfo
+    {
+        public static string ExtractMethod(object value)
+        {
+            return value.ToString();
+        }
+    }
+}

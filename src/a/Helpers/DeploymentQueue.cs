@@ -1,0 +1,10 @@
+namespace a
+{
+    internal static class DeploymentQueue
+    {
+        public static System.Globalization.PersianCalendar ExtractMethod()
+        {
+            return new System.Globalization.PersianCalendar();
+        }
+    }
+}

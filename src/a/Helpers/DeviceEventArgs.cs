@@ -1,0 +1,10 @@
+namespace a
+{
+    internal static class DeviceEventArgs
+    {
+        public static string ExtractMethod(ref long value)
+        {
+            return value.ToString();
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace a
+{
+    internal static class DeviceQueue
+    {
+        public static void ExtractMethod(System.Windows.Forms.Control control, System.Windows.Forms.DockStyle value)
+        {
+            control.Dock = value;
+        }
+    }
+}

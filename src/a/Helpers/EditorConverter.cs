@@ -1,0 +1,10 @@
+namespace a
+{
+    internal static class EditorConverter
+    {
+        public static double ExtractMethod(decimal value)
+        {
+            return System.Convert.ToDouble(value);
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace a
+{
+    internal static class FileCollection
+    {
+        public static string ExtractMethod(ref char value)
+        {
+            return value.ToString();
+        }
+    }
+}

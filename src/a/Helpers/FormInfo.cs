@@ -1,0 +1,10 @@
+namespace a
+{
+    internal static class FormInfo
+    {
+        public static void ExtractMethod(System.Windows.Forms.Form control, System.Windows.Forms.AutoScaleMode value)
+        {
+            control.AutoScaleMode = value;
+        }
+    }
+}

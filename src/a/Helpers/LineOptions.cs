@@ -1,0 +1,10 @@
+namespace a
+{
+    internal static class LineOptions
+    {
+        public static string ExtractMethod(ref int value)
+        {
+            return value.ToString();
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace a
+{
+    internal static class MemoryService
+    {
+        public static System.ComponentModel.ComponentResourceManager ExtractMethod(System.Type type)
+        {
+            return new System.ComponentModel.ComponentResourceManager(type);
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace a
+{
+    internal static class MenuStack
+    {
+        public static string ExtractMethod(string text, char[] trimChars)
+        {
+            return text.TrimStart(trimChars);
+        }
+    }
+}

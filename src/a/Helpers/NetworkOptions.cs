@@ -1,0 +1,10 @@
+namespace a
+{
+    internal static class NetworkOptions
+    {
+        public static char[] ExtractMethod(string value)
+        {
+            return value.ToCharArray();
+        }
+    }
+}

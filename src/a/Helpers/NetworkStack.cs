@@ -1,0 +1,10 @@
+namespace a
+{
+    internal static class NetworkStack
+    {
+        public static System.DateTime ExtractMethod(ref System.DateTime value, long minutes)
+        {
+            return value.AddMinutes(minutes);
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace a
+{
+    internal static class OptionsManager
+    {
+        public static int ExtractMethod(System.Globalization.PersianCalendar calendar, System.DateTime time)
+        {
+            return calendar.GetDayOfMonth(time);
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace a
+{
+    internal static class OutlineConverter
+    {
+        public static int ExtractMethod(string value)
+        {
+            return value.Length;
+        }
+    }
+}

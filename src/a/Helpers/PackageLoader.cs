@@ -1,0 +1,10 @@
+namespace a
+{
+    internal static class PackageLoader
+    {
+        public static void ExtractMethod(System.Windows.Forms.TabPage control, int value)
+        {
+            control.TabIndex = value;
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace a
+{
+    internal static class PartitionSite
+    {
+        public static System.Globalization.GregorianCalendar ExtractMethod()
+        {
+            return new System.Globalization.GregorianCalendar();
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace a
+{
+    internal static class PcitureAttribute
+    {
+        public static System.Diagnostics.Stopwatch ExtractMethod()
+        {
+            return new System.Diagnostics.Stopwatch();
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace a
+{
+    internal static class PcitureSettings
+    {
+        public static void ExtractMethod(System.Windows.Forms.Timer control, int value)
+        {
+            control.Interval = value;
+        }
+    }
+}

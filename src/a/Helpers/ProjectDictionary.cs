@@ -1,0 +1,10 @@
+namespace a
+{
+    internal static class ProjectDictionary
+    {
+        public static int ExtractMethod(ref System.DateTime value)
+        {
+            return value.Year;
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace a
+{
+    internal static class ReferenceEventArgs
+    {
+        public static System.RuntimeTypeHandle ExtractMethod()
+        {
+            return typeof(MethodService).TypeHandle;
+        }
+    }
+}

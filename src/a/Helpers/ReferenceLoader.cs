@@ -1,0 +1,10 @@
+namespace a
+{
+    internal static class ReferenceLoader
+    {
+        public static int ExtractMethod(ref System.TimeSpan value)
+        {
+            return value.Days;
+        }
+    }
+}

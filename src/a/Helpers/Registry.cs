@@ -1,0 +1,10 @@
+namespace a
+{
+    internal static class Registry
+    {
+        public static string[] ExtractMethod(int length)
+        {
+            return new string[length];
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace a
+{
+    internal static class RegistryEventArgs
+    {
+        public static System.Drawing.Color ExtractMethod()
+        {
+            return System.Drawing.Color.WhiteSmoke;
+        }
+    }
+}

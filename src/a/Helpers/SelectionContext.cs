@@ -1,0 +1,10 @@
+namespace a
+{
+    internal static class SelectionContext
+    {
+        public static decimal ExtractMethod(float value)
+        {
+            return System.Convert.ToDecimal(value);
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace a
+{
+    internal static class SelectionType
+    {
+        public static void ExtractMethod(System.Windows.Forms.TabControl control, bool value)
+        {
+            control.RightToLeftLayout = value;
+        }
+    }
+}

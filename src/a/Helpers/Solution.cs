@@ -1,0 +1,12 @@
+using System.IO;
+
+namespace a
+{
+    internal static class Solution
+    {
+        public static bool ExtractMethod(string path)
+        {
+            return File.Exists(path);
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace a
+{
+    internal static class ToolbarDictionary
+    {
+        public static bool ExtractMethod(char value)
+        {
+            return char.IsDigit(value);
+        }
+    }
+}

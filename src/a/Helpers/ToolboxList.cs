@@ -1,0 +1,12 @@
+using C1.C1Excel;
+
+namespace a
+{
+    internal static class ToolboxList
+    {
+        public static object ExtractMethod(XLCell cell)
+        {
+            return cell.Value;
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace a
+{
+    internal static class XmlFileTree
+    {
+        public static int ExtractMethod(string value)
+        {
+            return int.Parse(value);
+        }
+    }
+}

@@ -1,0 +1,102 @@
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+using a;
+using Xunit;
+
+public class HandlerTests
+{
+    [Fact]
+    public void ConnectionChecksSayWhetherTheConnectionOpened()
+    {
+        using (Window window = new Window())
+        {
+            foreach (string[] group in new[] { new[] { "aj", "ae", "ag", "ah" }, new[] { "al", "am", "an", "ao" } })
+            {
+                window.Get<ComboBox>(group[0]).Text = Db.Server;
+                window.Get<TextBox>(group[1]).Text = Db.User;
+                window.Get<TextBox>(group[2]).Text = Db.Password;
+                window.Click(group[3]);
+                window.Get<TextBox>(group[2]).Text = "not the password";
+                window.Click(group[3]);
+            }
+            // A failed check shows the hidden text its key gives.
+            Assert.Equal(new[] { "Connected.", "", "Connected.", "" }, window.Messages);
+        }
+    }
+
+    /// <summary>The source and target databases of the background run, with a stale target row.</summary>
+    private static Window RunWindow(string name)
+    {
+        VectorDesigner source = Db.Fresh(name + "_source"), target = Db.Fresh(name + "_target");
+        foreach (VectorDesigner db in new[] { source, target }) db.em("CREATE TABLE records (day VARCHAR(10), card INT)");
+        source.em("INSERT INTO records VALUES ('1403/01/01', 1), ('1403/01/01', 2), ('1403/01/02', 3), ('1403/01/05', 4)");
+        target.em("INSERT INTO records VALUES ('1403/01/02', 9)");
+        Window window = new Window();
+        window.Get<ComboBox>("ab").Text = name + "_source";
+        window.Get<ComboBox>("al").Text = Db.Server;
+        window.Get<ComboBox>("ak").Text = name + "_target";
+        window.Get<TextBox>("am").Text = Db.User;
+        window.Get<TextBox>("an").Text = Db.Password;
+        return window;
+    }
+
+    private static void AssertStopped(Window window)
+    {
+        window.Until(() => !window.Get<BackgroundWorker>("be").IsBusy && !window.Get<Timer>("bf").Enabled);
+        Assert.True(window.Get<Button>("at").Enabled);
+        Assert.False(window.Get<Button>("az").Enabled);
+    }
+
+    [Fact]
+    public void BackgroundRunCopiesEachDayAndSumsUp()
+    {
+        using (Window window = RunWindow("run_copy"))
+        {
+            window.Get<MaskedTextBox>("bc").Text = "1403/01/01";
+            window.Get<MaskedTextBox>("bb").Text = "1403/01/03";
+            window.Click("at");
+            Assert.True(window.Get<Timer>("bf").Enabled);
+            Assert.True(window.Get<Button>("az").Enabled);
+            AssertStopped(window);
+            DataTable copied = Db.Open("run_copy_target").ExtractMethod("SELECT card FROM records ORDER BY card");
+            Assert.Equal(new object[] { 1, 2, 3 }, new[] { copied.Rows[0][0], copied.Rows[1][0], copied.Rows[2][0] });
+            Assert.Equal(3, copied.Rows.Count);
+            Assert.Equal(new[] { 3, 3, 3 }, new[] { window.Get<int>("u"), window.Get<int>("v"), window.Get<int>("t") });
+            Assert.Equal("1403/01/03", window.Get<string>("cancelToken"));
+            window.Until(() => window.Messages.Count == 1);
+            Assert.Equal("333", window.Messages[0]);
+        }
+    }
+
+    [Fact]
+    public void BackgroundRunStopsOnRequest()
+    {
+        using (Window window = RunWindow("run_stop"))
+        {
+            window.Get<MaskedTextBox>("bc").Text = "1403/01/01";
+            window.Get<MaskedTextBox>("bb").Text = "1403/01/31";
+            window.Click("at");
+            window.Click("az");
+            AssertStopped(window);
+            Assert.True(window.Get<int>("u") < window.Get<int>("t"));
+        }
+    }
+
+    [Theory]
+    [InlineData("userDataLength", "messageInitialized", "cn")]
+    [InlineData("bj", "firstWindow", "ck")]
+    public void LoopStopsOnItsFlag(string loop, string stop, string progress)
+    {
+        using (Window window = new Window())
+        {
+            ComboBox entries = window.Get<ComboBox>("bk");
+            entries.Items.AddRange(new object[] { "a", "b", "c" });
+            // The stop is clicked when the loop shows its first entry; with it, no statement runs.
+            window.Get<Label>(progress).TextChanged += (sender, e) => window.Click(stop);
+            window.Click(loop);
+            Assert.Equal("13", window.Get<Label>(progress).Text);
+            Assert.Equal(0, entries.SelectedIndex);
+        }
+    }
+}
