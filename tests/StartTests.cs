@@ -23,7 +23,8 @@ public class StartTests
                 Assert.True(parent != null, field.Name);
                 if (parent is TabControl) continue;
                 Assert.True(parent.ClientRectangle.Contains(control.Bounds), field.Name + " " + control.Bounds + " in " + parent.ClientRectangle);
-                Assert.True(control.Width > 0 && control.Height > 0, field.Name);
+                // A label that sizes itself to its hidden text has no width.
+                Assert.True((control.Width > 0 || control.AutoSize) && control.Height > 0, field.Name);
                 if (control is TextBoxBase box) Assert.False(box.ReadOnly, field.Name);
             }
         }

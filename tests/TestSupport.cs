@@ -7,6 +7,9 @@ using System.Windows.Forms;
 using a;
 using Xunit;
 
+// Mono's Windows Forms takes one window thread at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 /// <summary>
 /// The main window as Program.Main builds it, shown, with its private controls by field name. A
 /// timer closes every message box a handler shows and keeps its text.
