@@ -4,9 +4,9 @@ namespace a
 {
     internal static class ReferenceAttribute
     {
-        public static FileStream ExtractMethod(string path)
+        public static DirectoryInfo ExtractMethod(string path)
         {
-            return File.Create(path);
+            return new DirectoryInfo(path);
         }
     }
 }

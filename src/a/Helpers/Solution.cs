@@ -6,7 +6,7 @@ namespace a
     {
         public static bool ExtractMethod(string path)
         {
-            return File.Exists(path);
+            return Directory.Exists(path);
         }
     }
 }

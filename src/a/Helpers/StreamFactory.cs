@@ -4,9 +4,9 @@ namespace a
 {
     internal static class StreamFactory
     {
-        public static void ExtractMethod(FileStream stream)
+        public static void ExtractMethod(DirectoryInfo folder)
         {
-            stream.Close();
+            folder.Create();
         }
     }
 }
