@@ -25,8 +25,11 @@ public class HandlerTests
         }
     }
 
-    /// <summary>The source and target databases of the background run, with a stale target row.</summary>
-    private static Window RunWindow(string name)
+    /// <summary>
+    /// The source and target databases of the background run, with a stale target row, and the
+    /// run started over the days from and to.
+    /// </summary>
+    private static Window Run(string name, string from, string to)
     {
         VectorDesigner source = Db.Fresh(name + "_source"), target = Db.Fresh(name + "_target");
         foreach (VectorDesigner db in new[] { source, target }) db.em("CREATE TABLE records (day VARCHAR(10), card INT)");
@@ -38,6 +41,9 @@ public class HandlerTests
         window.Get<ComboBox>("ak").Text = name + "_target";
         window.Get<TextBox>("am").Text = Db.User;
         window.Get<TextBox>("an").Text = Db.Password;
+        window.Get<MaskedTextBox>("bc").Text = from;
+        window.Get<MaskedTextBox>("bb").Text = to;
+        window.Click("at");
         return window;
     }
 
@@ -51,11 +57,8 @@ public class HandlerTests
     [Fact]
     public void BackgroundRunCopiesEachDayAndSumsUp()
     {
-        using (Window window = RunWindow("run_copy"))
+        using (Window window = Run("run_copy", "1403/01/01", "1403/01/03"))
         {
-            window.Get<MaskedTextBox>("bc").Text = "1403/01/01";
-            window.Get<MaskedTextBox>("bb").Text = "1403/01/03";
-            window.Click("at");
             Assert.True(window.Get<Timer>("bf").Enabled);
             Assert.True(window.Get<Button>("az").Enabled);
             AssertStopped(window);
@@ -72,11 +75,8 @@ public class HandlerTests
     [Fact]
     public void BackgroundRunStopsOnRequest()
     {
-        using (Window window = RunWindow("run_stop"))
+        using (Window window = Run("run_stop", "1403/01/01", "1403/01/31"))
         {
-            window.Get<MaskedTextBox>("bc").Text = "1403/01/01";
-            window.Get<MaskedTextBox>("bb").Text = "1403/01/31";
-            window.Click("at");
             window.Click("az");
             AssertStopped(window);
             Assert.True(window.Get<int>("u") < window.Get<int>("t"));
