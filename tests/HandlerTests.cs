@@ -1,5 +1,6 @@
 using System.ComponentModel;
 using System.Data;
+using System.Reflection;
 using System.Windows.Forms;
 using a;
 using Xunit;
@@ -97,6 +98,40 @@ public class HandlerTests
             window.Click(loop);
             Assert.Equal("13", window.Get<Label>(progress).Text);
             Assert.Equal(0, entries.SelectedIndex);
+        }
+    }
+
+    [Theory]
+    [InlineData("activeFilter")]
+    [InlineData("message")]
+    public void SourceConnectionIsClosedWhenTheTargetFails(string button)
+    {
+        using (Window window = new Window())
+        {
+            window.Get<ComboBox>("aj").Text = Db.Server;
+            window.Get<TextBox>("ae").Text = Db.User;
+            window.Get<TextBox>("ag").Text = Db.Password;
+            window.Get<ComboBox>("al").Text = Db.Server;
+            window.Get<TextBox>("am").Text = Db.User;
+            window.Get<TextBox>("an").Text = "not the password";
+            window.Click(button);
+            object connection = typeof(VectorDesigner).GetField("connection", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(window.Get<VectorDesigner>("o"));
+            Assert.Equal(ConnectionState.Closed, ((MySql.Data.MySqlClient.MySqlConnection)connection).State);
+        }
+    }
+
+    [Fact]
+    public void DependencyLookupTakesTheFileNameAsText()
+    {
+        using (Window window = new Window())
+        {
+            DataTable dependencies = new DataTable();
+            dependencies.Columns.Add("scriptFiles");
+            dependencies.Columns.Add("constant");
+            dependencies.Rows.Add("main.sql", "my-file.sql");
+            MethodInfo lookup = typeof(MethodService).GetMethod("NavigateFile", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(DataTable), typeof(string), typeof(string) }, null);
+            // A file with no dependencies ends the lookup without a statement.
+            lookup.Invoke(window.Form, new object[] { dependencies, "my-file.sql", "" });
         }
     }
 }

@@ -129,6 +129,8 @@ namespace a
 				}
 				PathCollection.ExtractMethod(TemplateHelper.ExtractMethod(94069));
 			}
+			this.o.el();
+			vectorDesigner.el();
 		}
 
 		private void ExtractMethod(DataTable objects, string objectType, string prefix)
@@ -272,6 +274,7 @@ namespace a
 				}
 				PathCollection.ExtractMethod(TemplateHelper.ExtractMethod(100517));
 			}
+			this.p.el();
 		}
 
 		private void DisposePlugin(object sender, EventArgs e)
@@ -344,6 +347,7 @@ namespace a
 			this.p.categoryInstance = VectorTable.ExtractMethod(this.an);
 			if ((this.p.ExtractMethod() ? 1 : 0) == BookmarkEditor.ExtractMethod(13112))
 			{
+				this.o.el();
 				PathCollection.ExtractMethod(TemplateHelper.ExtractMethod(100522));
 				return;
 			}

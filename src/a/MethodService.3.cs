@@ -10,7 +10,7 @@ namespace a
 		//recursive procedure to get the dependencies for each file
         void NavigateFile(System.Data.DataTable dt,string file, string fileDefaultPath)
 		{
-			System.Data.DataRow [] select = dt.Select("scriptFiles="+file+"");
+			System.Data.DataRow [] select = dt.Select("scriptFiles='"+file.Replace("'", "''")+"'");
 			// A file with no matching rows ends this branch of the recursion.
 			if (select.Length==0) return;
 			for (int i=0; i < select.Length; i++)

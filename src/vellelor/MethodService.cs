@@ -52,6 +52,7 @@ namespace a
                 // The control text is changed before the loop starts, so a click during the run
                 // takes the branch above. The text is changed again once the loop ends.
                 QueueSerializer.ExtractMethod(this.currentOutput, TemplateHelper.ExtractMethod(89661));
+                w = false;
 
                 o.lastUri = VectorTable.ExtractMethod(this.aj);
                 o.nextGenerator = VectorTable.ExtractMethod(this.ab);
@@ -148,6 +149,8 @@ namespace a
 
                         ImageConverter converter = new ImageConverter();
                         byte[] b = (byte[])converter.ConvertTo(bmpnew, typeof(byte[]));
+                        bmpnew.Dispose();
+                        bmpSource.Dispose();
 
                         long foundRowIndex = BookmarkEditor.ExtractMethod(11840);
                         // Only files whose key resolves to a row are written. A file with no match
@@ -281,6 +284,7 @@ namespace a
             {
                 PageInvoker.ExtractMethod(rk, TemplateHelper.ExtractMethod(91757), BookmarkEditor.ExtractMethod(12088) != 0);
             }
+            rk.Close();
 
             if ((Solution.ExtractMethod(DockingPaneDictionary.ExtractMethod(appdir1, TemplateHelper.ExtractMethod(91780))) ? 1 : 0) == BookmarkEditor.ExtractMethod(12092))
                 StreamFactory.ExtractMethod(ReferenceAttribute.ExtractMethod(DockingPaneDictionary.ExtractMethod(appdir1, TemplateHelper.ExtractMethod(91780))));
