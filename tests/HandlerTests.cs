@@ -12,7 +12,7 @@ public class HandlerTests
     {
         using (Window window = new Window())
         {
-            foreach (string[] group in new[] { new[] { "aj", "ae", "ag", "ah" }, new[] { "al", "am", "an", "ao" } })
+            foreach (string[] group in new[] { new[] { "sourceServer", "sourceUser", "sourcePassword", "checkSourceButton" }, new[] { "targetServer", "targetUser", "targetPassword", "checkTargetButton" } })
             {
                 window.Get<ComboBox>(group[0]).Text = Db.Server;
                 window.Get<TextBox>(group[1]).Text = Db.User;
@@ -33,26 +33,26 @@ public class HandlerTests
     private static Window Run(string name, string from, string to)
     {
         VectorDesigner source = Db.Fresh(name + "_source"), target = Db.Fresh(name + "_target");
-        foreach (VectorDesigner db in new[] { source, target }) db.em("CREATE TABLE records (day VARCHAR(10), card INT)");
-        source.em("INSERT INTO records VALUES ('1403/01/01', 1), ('1403/01/01', 2), ('1403/01/02', 3), ('1403/01/05', 4)");
-        target.em("INSERT INTO records VALUES ('1403/01/02', 9)");
+        foreach (VectorDesigner db in new[] { source, target }) db.Execute("CREATE TABLE records (day VARCHAR(10), card INT)");
+        source.Execute("INSERT INTO records VALUES ('1403/01/01', 1), ('1403/01/01', 2), ('1403/01/02', 3), ('1403/01/05', 4)");
+        target.Execute("INSERT INTO records VALUES ('1403/01/02', 9)");
         Window window = new Window();
-        window.Get<ComboBox>("ab").Text = name + "_source";
-        window.Get<ComboBox>("al").Text = Db.Server;
-        window.Get<ComboBox>("ak").Text = name + "_target";
-        window.Get<TextBox>("am").Text = Db.User;
-        window.Get<TextBox>("an").Text = Db.Password;
-        window.Get<MaskedTextBox>("bc").Text = from;
-        window.Get<MaskedTextBox>("bb").Text = to;
-        window.Click("at");
+        window.Get<ComboBox>("sourceDatabase").Text = name + "_source";
+        window.Get<ComboBox>("targetServer").Text = Db.Server;
+        window.Get<ComboBox>("targetDatabase").Text = name + "_target";
+        window.Get<TextBox>("targetUser").Text = Db.User;
+        window.Get<TextBox>("targetPassword").Text = Db.Password;
+        window.Get<MaskedTextBox>("startDate").Text = from;
+        window.Get<MaskedTextBox>("endDate").Text = to;
+        window.Click("runButton");
         return window;
     }
 
     private static void AssertStopped(Window window)
     {
-        window.Until(() => !window.Get<BackgroundWorker>("be").IsBusy && !window.Get<Timer>("bf").Enabled);
-        Assert.True(window.Get<Button>("at").Enabled);
-        Assert.False(window.Get<Button>("az").Enabled);
+        window.Until(() => !window.Get<BackgroundWorker>("worker").IsBusy && !window.Get<Timer>("progressTimer").Enabled);
+        Assert.True(window.Get<Button>("runButton").Enabled);
+        Assert.False(window.Get<Button>("stopButton").Enabled);
     }
 
     [Fact]
@@ -60,14 +60,14 @@ public class HandlerTests
     {
         using (Window window = Run("run_copy", "1403/01/01", "1403/01/03"))
         {
-            Assert.True(window.Get<Timer>("bf").Enabled);
-            Assert.True(window.Get<Button>("az").Enabled);
+            Assert.True(window.Get<Timer>("progressTimer").Enabled);
+            Assert.True(window.Get<Button>("stopButton").Enabled);
             AssertStopped(window);
-            DataTable copied = Db.Open("run_copy_target").ExtractMethod("SELECT card FROM records ORDER BY card");
+            DataTable copied = Db.Open("run_copy_target").Query("SELECT card FROM records ORDER BY card");
             Assert.Equal(new object[] { 1, 2, 3 }, new[] { copied.Rows[0][0], copied.Rows[1][0], copied.Rows[2][0] });
             Assert.Equal(3, copied.Rows.Count);
-            Assert.Equal(new[] { 3, 3, 3 }, new[] { window.Get<int>("u"), window.Get<int>("v"), window.Get<int>("t") });
-            Assert.Equal("1403/01/03", window.Get<string>("cancelToken"));
+            Assert.Equal(new[] { 3, 3, 3 }, new[] { window.Get<int>("daysDone"), window.Get<int>("rowsCopied"), window.Get<int>("dayCount") });
+            Assert.Equal("1403/01/03", window.Get<string>("currentDay"));
             window.Until(() => window.Messages.Count == 1);
             Assert.Equal("333", window.Messages[0]);
         }
@@ -78,20 +78,20 @@ public class HandlerTests
     {
         using (Window window = Run("run_stop", "1403/01/01", "1403/01/31"))
         {
-            window.Click("az");
+            window.Click("stopButton");
             AssertStopped(window);
-            Assert.True(window.Get<int>("u") < window.Get<int>("t"));
+            Assert.True(window.Get<int>("daysDone") < window.Get<int>("dayCount"));
         }
     }
 
     [Theory]
-    [InlineData("userDataLength", "messageInitialized", "cn")]
-    [InlineData("bj", "firstWindow", "ck")]
+    [InlineData("toggleAssemblyForEachButton", "stopToggleAssemblyButton", "toggleAssemblyCount")]
+    [InlineData("deletePageForEachButton", "stopDeletePageButton", "deletePageCount")]
     public void LoopStopsOnItsFlag(string loop, string stop, string progress)
     {
         using (Window window = new Window())
         {
-            ComboBox entries = window.Get<ComboBox>("bk");
+            ComboBox entries = window.Get<ComboBox>("sourceList");
             entries.Items.AddRange(new object[] { "a", "b", "c" });
             // The stop is clicked when the loop shows its first entry; with it, no statement runs.
             window.Get<Label>(progress).TextChanged += (sender, e) => window.Click(stop);
@@ -102,20 +102,20 @@ public class HandlerTests
     }
 
     [Theory]
-    [InlineData("activeFilter")]
-    [InlineData("message")]
+    [InlineData("replaceStreamButton")]
+    [InlineData("processProjectButton")]
     public void SourceConnectionIsClosedWhenTheTargetFails(string button)
     {
         using (Window window = new Window())
         {
-            window.Get<ComboBox>("aj").Text = Db.Server;
-            window.Get<TextBox>("ae").Text = Db.User;
-            window.Get<TextBox>("ag").Text = Db.Password;
-            window.Get<ComboBox>("al").Text = Db.Server;
-            window.Get<TextBox>("am").Text = Db.User;
-            window.Get<TextBox>("an").Text = "not the password";
+            window.Get<ComboBox>("sourceServer").Text = Db.Server;
+            window.Get<TextBox>("sourceUser").Text = Db.User;
+            window.Get<TextBox>("sourcePassword").Text = Db.Password;
+            window.Get<ComboBox>("targetServer").Text = Db.Server;
+            window.Get<TextBox>("targetUser").Text = Db.User;
+            window.Get<TextBox>("targetPassword").Text = "not the password";
             window.Click(button);
-            object connection = typeof(VectorDesigner).GetField("connection", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(window.Get<VectorDesigner>("o"));
+            object connection = typeof(VectorDesigner).GetField("connection", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(window.Get<VectorDesigner>("sourceDb"));
             Assert.Equal(ConnectionState.Closed, ((MySql.Data.MySqlClient.MySqlConnection)connection).State);
         }
     }
@@ -129,7 +129,7 @@ public class HandlerTests
             dependencies.Columns.Add("scriptFiles");
             dependencies.Columns.Add("constant");
             dependencies.Rows.Add("main.sql", "my-file.sql");
-            MethodInfo lookup = typeof(MethodService).GetMethod("NavigateFile", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(DataTable), typeof(string), typeof(string) }, null);
+            MethodInfo lookup = typeof(MethodService).GetMethod("RecordDependenciesOf", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(DataTable), typeof(string), typeof(string) }, null);
             // A file with no dependencies ends the lookup without a statement.
             lookup.Invoke(window.Form, new object[] { dependencies, "my-file.sql", "" });
         }

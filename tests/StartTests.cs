@@ -12,10 +12,10 @@ public class StartTests
     {
         using (Window window = new Window())
         {
-            TabControl tabs = window.Get<TabControl>("bq");
-            Assert.Equal(new[] { "bg", "bl", "br", "cj" }, tabs.TabPages.Cast<TabPage>().Select(p => Named(window, p)).OrderBy(n => n));
-            Assert.Equal(9, window.Get<GroupBox>("au").Controls.Count);
-            Assert.Equal(9, window.Get<GroupBox>("av").Controls.Count);
+            TabControl tabs = window.Get<TabControl>("tabs");
+            Assert.Equal(new[] { "gridPage", "listsPage", "schedulePage", "transferPage" }, tabs.TabPages.Cast<TabPage>().Select(p => Named(window, p)).OrderBy(n => n));
+            Assert.Equal(9, window.Get<GroupBox>("sourceGroup").Controls.Count);
+            Assert.Equal(9, window.Get<GroupBox>("targetGroup").Controls.Count);
             foreach (FieldInfo field in typeof(MethodService).GetFields(BindingFlags.NonPublic | BindingFlags.Instance).Where(f => typeof(Control).IsAssignableFrom(f.FieldType)))
             {
                 Control control = (Control)field.GetValue(window.Form);

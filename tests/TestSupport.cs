@@ -53,8 +53,8 @@ internal sealed class Window : IDisposable
     public void Click(string name)
     {
         Button button = Get<Button>(name);
-        if (button.Parent.Parent is TabPage page) Get<TabControl>("bq").SelectedTab = page;
-        else if (button.Parent is TabPage tab) Get<TabControl>("bq").SelectedTab = tab;
+        if (button.Parent.Parent is TabPage page) Get<TabControl>("tabs").SelectedTab = page;
+        else if (button.Parent is TabPage tab) Get<TabControl>("tabs").SelectedTab = tab;
         button.PerformClick();
     }
 
@@ -86,17 +86,17 @@ internal static class Db
 
     public static VectorDesigner Open(string database)
     {
-        return new VectorDesigner { lastUri = Server, nextGenerator = database, variableList = User, categoryInstance = Password };
+        return new VectorDesigner { server = Server, database = database, user = User, password = Password };
     }
 
     /// <summary>A connection to a new, empty database of the given name.</summary>
     public static VectorDesigner Fresh(string database)
     {
         VectorDesigner db = Open("");
-        db.em("DROP DATABASE IF EXISTS `" + database + "`");
-        db.em("CREATE DATABASE `" + database + "` CHARACTER SET utf8mb4");
-        db.el();
-        db.nextGenerator = database;
+        db.Execute("DROP DATABASE IF EXISTS `" + database + "`");
+        db.Execute("CREATE DATABASE `" + database + "` CHARACTER SET utf8mb4");
+        db.Close();
+        db.database = database;
         return db;
     }
 }

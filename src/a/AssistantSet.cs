@@ -291,11 +291,11 @@ namespace a
             System.Data.DataTable dt = ToolboxLayout.ExtractMethod();
             DateTime date = default(DateTime);
             GroupStack.ExtractMethod(ref date);
-            // The query runs between clss.ExtractMethod() and clss.el(). Keep that order when
+            // The query runs between clss.Open() and clss.Close(). Keep that order when
             // adding more reads.
-            clss.ExtractMethod();
-            dt = clss.ExtractMethod(TemplateHelper.ExtractMethod(593));
-            clss.el();
+            clss.Open();
+            dt = clss.Query(TemplateHelper.ExtractMethod(593));
+            clss.Close();
 
             string month = ConfigInfo.ExtractMethod(IconConverter.ExtractMethod(ActionLoader.ExtractMethod(TextFileEventArgs.ExtractMethod(dt), BookmarkEditor.ExtractMethod(556)), TemplateHelper.ExtractMethod(995)));
             if (OutlineConverter.ExtractMethod(month) == BookmarkEditor.ExtractMethod(560))

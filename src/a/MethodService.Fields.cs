@@ -6,31 +6,31 @@ namespace a
 {
     public sealed partial class MethodService : Form
     {
-        private System.ComponentModel.Container aa;
-        private ComboBox ab, aj, ak, al, aq, cp, bi, co, bk;
-        private Label ac, ad, af, ai, ar, cd, ce, cf, cg, aw, ax, ay, bw, ch, cc, ca, cs, ct, cn, ck, bu, bs, cm;
-        private TextBox ae, ag, am, an, cb;
-        private Button ah, ao, at, az, namesLength, propStorePosition, bh, activePropStore, userDataList, userDataLength, firstWindow, messageInitialized, bj, previousMessage, keywords, optionsCollection, bo, bp, parentName, windowCollection, userDataDisposed, userDataPosition, messageID, timerMap, currentOutput, message, activeFilter, wrapperMap, logCollection, managerSet, activeManager;
-        private ProgressBar ap;
-        private GroupBox au, av, ba, bm;
-        private CheckBox cl, bt, ci, bx;
-        private MaskedTextBox bz, bb, bc, cq, cr;
-        private C1XLBook bd;
-        private System.ComponentModel.BackgroundWorker be;
-        private Timer bf, bv;
-        private TabPage bg, bl, br, cj;
-        private DataGridView bn;
-        private TabControl bq;
-        // o is the source program's database, p the target's.
-        private VectorDesigner o = new VectorDesigner(), p = new VectorDesigner();
-        private Dictionary<string, string> m = new Dictionary<string, string>();
-        private int t, u, v, x;
-        private bool w, y, z;
-        private string nextGenerator, lastUri, cancelToken;
+        private System.ComponentModel.Container components;
+        private ComboBox sourceDatabase, sourceServer, targetDatabase, targetServer, sourceTypeBox, cp, targetList, co, sourceList;
+        private Label sourceDatabaseLabel, sourceUserLabel, sourceServerLabel, sourcePasswordLabel, sourceTypeLabel, targetDatabaseLabel, targetPasswordLabel, targetUserLabel, targetServerLabel, startDateLabel, endDateLabel, daysDoneLabel, countdownLabel, currentDayLabel, cc, scheduleTimeLabel, cs, ct, toggleAssemblyCount, deletePageCount, bu, loadStoreProgress, replaceStreamProgress;
+        private TextBox sourceUser, sourcePassword, targetUser, targetPassword, cb;
+        private Button checkSourceButton, checkTargetButton, runButton, stopButton, scheduleButton, sortProcessButton, fillListsButton, toggleAssemblyButton, deletePageButton, toggleAssemblyForEachButton, stopDeletePageButton, stopToggleAssemblyButton, deletePageForEachButton, invertChecksButton, uncheckAllButton, checkAllButton, closeDomainButton, allocateSolutionButton, importSheetButton, recordFilesButton, importThumbnailsButton, runReplacingButton, runAddingButton, createTablesButton, loadStoreButton, processProjectButton, replaceStreamButton, closeProcessButton, disposePluginButton, moveRecordFilesButton, saveSettingsButton;
+        private ProgressBar progressBar;
+        private GroupBox sourceGroup, targetGroup, scheduleGroup, gridGroup;
+        private CheckBox cl, bt, ci, runAtStartup;
+        private MaskedTextBox scheduleTime, endDate, startDate, cq, cr;
+        private C1XLBook workbook;
+        private System.ComponentModel.BackgroundWorker worker;
+        private Timer progressTimer, scheduleTimer;
+        private TabPage listsPage, gridPage, schedulePage, transferPage;
+        private DataGridView grid;
+        private TabControl tabs;
+        // sourceDb is the source program's database, targetDb the target's.
+        private VectorDesigner sourceDb = new VectorDesigner(), targetDb = new VectorDesigner();
+        private Dictionary<string, string> folders = new Dictionary<string, string>();
+        private int dayCount, daysDone, rowsCopied, minutesLeft;
+        private bool loadStoreStopped, toggleAssemblyStopped, deletePageStopped;
+        private string selectedSourceType, lastUri, currentDay;
 
         public MethodService()
         {
-            ResolveSymbol();
+            InitializeComponent();
         }
     }
 }

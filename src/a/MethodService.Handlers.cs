@@ -16,20 +16,20 @@ namespace a
         {
             // The four fields are read from the form on every click, so edits to the text boxes
             // apply to the next run without a restart.
-            p.lastUri = VectorTable.ExtractMethod(this.al);
-            p.nextGenerator = VectorTable.ExtractMethod(this.ak);
-            p.variableList = VectorTable.ExtractMethod(this.am);
-            p.categoryInstance = VectorTable.ExtractMethod(this.an);
+            targetDb.server = VectorTable.ExtractMethod(this.targetServer);
+            targetDb.database = VectorTable.ExtractMethod(this.targetDatabase);
+            targetDb.user = VectorTable.ExtractMethod(this.targetUser);
+            targetDb.password = VectorTable.ExtractMethod(this.targetPassword);
 
-            DataTable dt = p.ExtractMethod(TemplateHelper.ExtractMethod(89438));
+            DataTable dt = targetDb.Query(TemplateHelper.ExtractMethod(89438));
 
             for (int i = BookmarkEditor.ExtractMethod(11732); i < dt.Rows.Count; i += BookmarkEditor.ExtractMethod(11744))
             {
                 // Each row runs its own filter over the whole table, so 1,000 rows cost 1,000 full
                 // scans. Rows are never marked as handled, so every member of a matching group can
-                // trigger its own p.em call.
+                // trigger its own targetDb.Execute call.
                 DataRow[] drr = dt.Select(TemplateHelper.ExtractMethod(89576) + dt.Rows[i][TemplateHelper.ExtractMethod(89583)].ToString());
-                if (drr.Length > BookmarkEditor.ExtractMethod(11736)) p.em(TemplateHelper.ExtractMethod(89602) + drr[BookmarkEditor.ExtractMethod(11740)][TemplateHelper.ExtractMethod(19799)].ToString() + TemplateHelper.ExtractMethod(79714) + dt.Rows[i][TemplateHelper.ExtractMethod(19799)].ToString());
+                if (drr.Length > BookmarkEditor.ExtractMethod(11736)) targetDb.Execute(TemplateHelper.ExtractMethod(89602) + drr[BookmarkEditor.ExtractMethod(11740)][TemplateHelper.ExtractMethod(19799)].ToString() + TemplateHelper.ExtractMethod(79714) + dt.Rows[i][TemplateHelper.ExtractMethod(19799)].ToString());
             }
 
             DialogResult dialogResult = MessageBox.Show(TemplateHelper.ExtractMethod(79853));
@@ -41,34 +41,34 @@ namespace a
         private void LoadStore(object sender, EventArgs e)
         {
 
-            if (DatabaseHelper.ExtractMethod(VectorTable.ExtractMethod(this.currentOutput), TemplateHelper.ExtractMethod(89661)))
+            if (DatabaseHelper.ExtractMethod(VectorTable.ExtractMethod(this.loadStoreButton), TemplateHelper.ExtractMethod(89661)))
             {
-                // This branch only sets w and the work runs in the else branch, so the same
-                // control starts or stops a run depending on the text currentOutput holds.
-                w = BookmarkEditor.ExtractMethod(11748) != 0;
+                // This branch only sets loadStoreStopped and the work runs in the else branch, so the same
+                // control starts or stops a run depending on the text loadStoreButton holds.
+                loadStoreStopped = BookmarkEditor.ExtractMethod(11748) != 0;
             }
             else
             {
                 // The control text is changed before the loop starts, so a click during the run
                 // takes the branch above. The text is changed again once the loop ends.
-                QueueSerializer.ExtractMethod(this.currentOutput, TemplateHelper.ExtractMethod(89661));
-                w = false;
+                QueueSerializer.ExtractMethod(this.loadStoreButton, TemplateHelper.ExtractMethod(89661));
+                loadStoreStopped = false;
 
-                o.lastUri = VectorTable.ExtractMethod(this.aj);
-                o.nextGenerator = VectorTable.ExtractMethod(this.ab);
-                o.variableList = VectorTable.ExtractMethod(this.ae);
-                o.categoryInstance = VectorTable.ExtractMethod(this.ag);
+                sourceDb.server = VectorTable.ExtractMethod(this.sourceServer);
+                sourceDb.database = VectorTable.ExtractMethod(this.sourceDatabase);
+                sourceDb.user = VectorTable.ExtractMethod(this.sourceUser);
+                sourceDb.password = VectorTable.ExtractMethod(this.sourcePassword);
 
-                p.lastUri = VectorTable.ExtractMethod(this.al);
-                p.nextGenerator = VectorTable.ExtractMethod(this.ak);
-                p.variableList = VectorTable.ExtractMethod(this.am);
-                p.categoryInstance = VectorTable.ExtractMethod(this.an);
+                targetDb.server = VectorTable.ExtractMethod(this.targetServer);
+                targetDb.database = VectorTable.ExtractMethod(this.targetDatabase);
+                targetDb.user = VectorTable.ExtractMethod(this.targetUser);
+                targetDb.password = VectorTable.ExtractMethod(this.targetPassword);
 
                 DataTable queryBasic1;
-                queryBasic1 = o.ExtractMethod(TemplateHelper.ExtractMethod(89670));
+                queryBasic1 = sourceDb.Query(TemplateHelper.ExtractMethod(89670));
 
                 // Each key gives the opening of one statement, which is completed with tableName
-                // and fieldName and run against p. They run in array order, 21 per table/field
+                // and fieldName and run against targetDb. They run in array order, 21 per table/field
                 // pair, so 100 pairs send 2,100 of these statements.
                 int[] fieldStatementKeys = { 90092, 90172, 90235, 90294, 90351, 90418, 90487, 90556, 90615, 90680, 90737, 90802, 90869, 90930, 90999, 91060, 91135, 91192, 91259, 91326, 91389 };
 
@@ -77,45 +77,45 @@ namespace a
                     string tableName = queryBasic1.Rows[i][TemplateHelper.ExtractMethod(89802)].ToString();
                     string fieldName = queryBasic1.Rows[i][TemplateHelper.ExtractMethod(85250)].ToString();
 
-                    o.em(TemplateHelper.ExtractMethod(89815) + tableName + TemplateHelper.ExtractMethod(89878) + fieldName + TemplateHelper.ExtractMethod(89911) + fieldName);
+                    sourceDb.Execute(TemplateHelper.ExtractMethod(89815) + tableName + TemplateHelper.ExtractMethod(89878) + fieldName + TemplateHelper.ExtractMethod(89911) + fieldName);
 
-                    // These two statements, one on o and one on p, run for the same table and
+                    // These two statements, one on sourceDb and one on targetDb, run for the same table and
                     // field before any statement from the key list.
-                    o.em(TemplateHelper.ExtractMethod(89948) + tableName + TemplateHelper.ExtractMethod(89995) + fieldName);
-                    p.em(TemplateHelper.ExtractMethod(90018) + tableName + TemplateHelper.ExtractMethod(90067) + fieldName);
+                    sourceDb.Execute(TemplateHelper.ExtractMethod(89948) + tableName + TemplateHelper.ExtractMethod(89995) + fieldName);
+                    targetDb.Execute(TemplateHelper.ExtractMethod(90018) + tableName + TemplateHelper.ExtractMethod(90067) + fieldName);
                     foreach (int statementKey in fieldStatementKeys)
                     {
-                        p.em(TemplateHelper.ExtractMethod(statementKey) + tableName + TemplateHelper.ExtractMethod(90145) + fieldName);
+                        targetDb.Execute(TemplateHelper.ExtractMethod(statementKey) + tableName + TemplateHelper.ExtractMethod(90145) + fieldName);
                     }
 
                     // The progress text is set after this pair's statements, not before them.
-                    this.bs.Text = (i + BookmarkEditor.ExtractMethod(11784)) + TemplateHelper.ExtractMethod(569) + queryBasic1.Rows.Count;
+                    this.loadStoreProgress.Text = (i + BookmarkEditor.ExtractMethod(11784)) + TemplateHelper.ExtractMethod(569) + queryBasic1.Rows.Count;
                     PluginCollection.ExtractMethod();
 
-                    // w is checked only after all statements for a pair have been sent, so a stop
+                    // loadStoreStopped is checked only after all statements for a pair have been sent, so a stop
                     // request is honoured between pairs and not partway through one.
-                    if (w)
+                    if (loadStoreStopped)
                     { break; }
 
                 }
-                QueueSerializer.ExtractMethod(this.currentOutput, TemplateHelper.ExtractMethod(91454));
+                QueueSerializer.ExtractMethod(this.loadStoreButton, TemplateHelper.ExtractMethod(91454));
                 DialogResult dialogResult = MessageBox.Show(TemplateHelper.ExtractMethod(91481));
             }
 
         }
-        private void CleanPage(object sender, EventArgs e)
+        private void ImportThumbnails(object sender, EventArgs e)
         {
 
-            ComponentLoader.ExtractMethod(this.ap, BookmarkEditor.ExtractMethod(11792));
-            VectorDesigner getDetachItem = new VectorDesigner();
-            getDetachItem.lastUri = VectorTable.ExtractMethod(this.al);
-            getDetachItem.nextGenerator = VectorTable.ExtractMethod(this.ak);
-            getDetachItem.variableList = VectorTable.ExtractMethod(this.am);
-            getDetachItem.categoryInstance = VectorTable.ExtractMethod(this.an);
+            ComponentLoader.ExtractMethod(this.progressBar, BookmarkEditor.ExtractMethod(11792));
+            VectorDesigner targetConnection = new VectorDesigner();
+            targetConnection.server = VectorTable.ExtractMethod(this.targetServer);
+            targetConnection.database = VectorTable.ExtractMethod(this.targetDatabase);
+            targetConnection.user = VectorTable.ExtractMethod(this.targetUser);
+            targetConnection.password = VectorTable.ExtractMethod(this.targetPassword);
 
-            if ((getDetachItem.ExtractMethod() ? 1 : 0) == BookmarkEditor.ExtractMethod(11796)) return;
+            if ((targetConnection.Open() ? 1 : 0) == BookmarkEditor.ExtractMethod(11796)) return;
 
-            ComponentLoader.ExtractMethod(this.ap, BookmarkEditor.ExtractMethod(11800));
+            ComponentLoader.ExtractMethod(this.progressBar, BookmarkEditor.ExtractMethod(11800));
 
 
             OpenFileDialog ofd = new OpenFileDialog();
@@ -126,7 +126,7 @@ namespace a
             if ((int)dr == BookmarkEditor.ExtractMethod(11808))
             {
 
-                this.ap.Maximum = ofd.FileNames.Length;
+                this.progressBar.Maximum = ofd.FileNames.Length;
                 for (int i = BookmarkEditor.ExtractMethod(11812); i < ofd.FileNames.Length; i += BookmarkEditor.ExtractMethod(11848))
                 {
                     try
@@ -142,9 +142,9 @@ namespace a
 
                         Image bmpSource = Image.FromFile(ofd.FileNames[i]);
 
-                        // GetThumbnailImage takes an abort delegate in its signature, and ek is
+                        // GetThumbnailImage takes an abort delegate in its signature, and AbortThumbnail is
                         // supplied to fill that parameter.
-                        System.Drawing.Image.GetThumbnailImageAbort imagAbo = new System.Drawing.Image.GetThumbnailImageAbort(ek);
+                        System.Drawing.Image.GetThumbnailImageAbort imagAbo = new System.Drawing.Image.GetThumbnailImageAbort(AbortThumbnail);
                         Bitmap bmpnew = (Bitmap)bmpSource.GetThumbnailImage(BookmarkEditor.ExtractMethod(11832), BookmarkEditor.ExtractMethod(11836), imagAbo, IntPtr.Zero);
 
                         ImageConverter converter = new ImageConverter();
@@ -161,7 +161,7 @@ namespace a
                             // query text. The thumbnail bytes go in as a parameter and are never
                             // placed in the text.
                             String query = TemplateHelper.ExtractMethod(91496) + foundRowIndex + TemplateHelper.ExtractMethod(18594);
-                            getDetachItem.ExtractMethod(query, TemplateHelper.ExtractMethod(91613), b);
+                            targetConnection.Execute(query, TemplateHelper.ExtractMethod(91613), b);
                         }
 
                     }
@@ -172,7 +172,7 @@ namespace a
 
                     // The progress step sits outside the try, so a file that throws still advances
                     // the bar by the same step as one that succeeds.
-                    this.ap.Value = this.ap.Value + BookmarkEditor.ExtractMethod(11844);
+                    this.progressBar.Value = this.progressBar.Value + BookmarkEditor.ExtractMethod(11844);
                 }
 
                 MessageBox.Show(TemplateHelper.ExtractMethod(91481));
@@ -181,10 +181,10 @@ namespace a
         }
 
         /// <summary>
-        /// Target of the GetThumbnailImageAbort delegate in CleanPage. It must stay parameterless
+        /// Target of the GetThumbnailImageAbort delegate in ImportThumbnails. It must stay parameterless
         /// and return bool to match that delegate type.
         /// </summary>
-        public bool ek()
+        public bool AbortThumbnail()
         {
             return BookmarkEditor.ExtractMethod(11852) != 0;
         }
@@ -193,76 +193,76 @@ namespace a
 
         }
         /// <summary>
-        /// The ContainsKey check keeps Add from being called with a key m already holds. An
+        /// The ContainsKey check keeps Add from being called with a key folders already holds. An
         /// existing key goes to the other call, with the new folder.
         /// </summary>
-        private void NavigateFile(string sourceFilePath, string targetFolder)
+        private void SetFolder(string sourceFilePath, string targetFolder)
         {
-            if (m.ContainsKey(sourceFilePath))
+            if (folders.ContainsKey(sourceFilePath))
             {
-                BookmarkDesigner.ExtractMethod(m, sourceFilePath, targetFolder);
+                BookmarkDesigner.ExtractMethod(folders, sourceFilePath, targetFolder);
             }
             else
             {
-                m.Add(sourceFilePath, targetFolder);
+                folders.Add(sourceFilePath, targetFolder);
             }
 
         }
-        private void DisableDatabase(object sender, EventArgs e)
+        private void ToggleSchedule(object sender, EventArgs e)
         {
-            if (EditorResolver.ExtractMethod(bv))
+            if (EditorResolver.ExtractMethod(scheduleTimer))
             {
-                OptionsEventArgs.ExtractMethod(bv, BookmarkEditor.ExtractMethod(12028) != 0);
-                namesLength.Text = TemplateHelper.ExtractMethod(92173);
-                TreeNodeManager.ExtractMethod(at, BookmarkEditor.ExtractMethod(12032) != 0);
-                TreeNodeManager.ExtractMethod(az, BookmarkEditor.ExtractMethod(12036) != 0);
-                ResolveSymbol(null, ProcessList.lastUri);
+                OptionsEventArgs.ExtractMethod(scheduleTimer, BookmarkEditor.ExtractMethod(12028) != 0);
+                scheduleButton.Text = TemplateHelper.ExtractMethod(92173);
+                TreeNodeManager.ExtractMethod(runButton, BookmarkEditor.ExtractMethod(12032) != 0);
+                TreeNodeManager.ExtractMethod(stopButton, BookmarkEditor.ExtractMethod(12036) != 0);
+                Stop(null, ProcessList.lastUri);
             }
             else
             {
-                bc.Text = AssistantSet.PublishVector(AssistantSet.ExtractMethod(), BookmarkEditor.ExtractMethod(12040));
-                bb.Text = AssistantSet.ExtractMethod();
-                ExtractMethod();
-                // The count starts from bz's text at this point. A value typed into bz later only
-                // applies when ShowBitmap reloads it.
-                x = AssistantSet.PrintEditor(VectorTable.ExtractMethod(bz));
-                OptionsEventArgs.ExtractMethod(bv, BookmarkEditor.ExtractMethod(12044) != 0);
-                namesLength.Text = TemplateHelper.ExtractMethod(92196);
-                TreeNodeManager.ExtractMethod(at, BookmarkEditor.ExtractMethod(12048) != 0);
-                TreeNodeManager.ExtractMethod(az, BookmarkEditor.ExtractMethod(12052) != 0);
+                startDate.Text = AssistantSet.PublishVector(AssistantSet.ExtractMethod(), BookmarkEditor.ExtractMethod(12040));
+                endDate.Text = AssistantSet.ExtractMethod();
+                RunScheduled();
+                // The count starts from scheduleTime's text at this point. A value typed into scheduleTime later only
+                // applies when ScheduleTick reloads it.
+                minutesLeft = AssistantSet.PrintEditor(VectorTable.ExtractMethod(scheduleTime));
+                OptionsEventArgs.ExtractMethod(scheduleTimer, BookmarkEditor.ExtractMethod(12044) != 0);
+                scheduleButton.Text = TemplateHelper.ExtractMethod(92196);
+                TreeNodeManager.ExtractMethod(runButton, BookmarkEditor.ExtractMethod(12048) != 0);
+                TreeNodeManager.ExtractMethod(stopButton, BookmarkEditor.ExtractMethod(12052) != 0);
             }
 
 
         }
-        private void ShowBitmap(object sender, EventArgs e)
+        private void ScheduleTick(object sender, EventArgs e)
         {
-            // x is counted down by a fixed step on each call. The transfer runs only once x drops
-            // below the threshold, and then x restarts from the value in bz.
-            x = x - BookmarkEditor.ExtractMethod(12056);
+            // minutesLeft is counted down by a fixed step on each call. The transfer runs only once x drops
+            // below the threshold, and then minutesLeft restarts from the value in scheduleTime.
+            minutesLeft = minutesLeft - BookmarkEditor.ExtractMethod(12056);
 
-            if (x < BookmarkEditor.ExtractMethod(12060))
+            if (minutesLeft < BookmarkEditor.ExtractMethod(12060))
             {
-                if (OutlineEditor.ExtractMethod(be)) return;
+                if (OutlineEditor.ExtractMethod(worker)) return;
 
-                x = AssistantSet.PrintEditor(VectorTable.ExtractMethod(bz));
-                // When the value read from bz fails this bound check, x and bz are reset together,
+                minutesLeft = AssistantSet.PrintEditor(VectorTable.ExtractMethod(scheduleTime));
+                // When the value read from scheduleTime fails this bound check, minutesLeft and scheduleTime are reset together,
                 // so the text box and the counter agree on the next call.
-                if ((x > BookmarkEditor.ExtractMethod(12064) ? 1 : 0) == BookmarkEditor.ExtractMethod(12068))
+                if ((minutesLeft > BookmarkEditor.ExtractMethod(12064) ? 1 : 0) == BookmarkEditor.ExtractMethod(12068))
                 {
-                    x = BookmarkEditor.ExtractMethod(12072);
-                    bz.Text = TemplateHelper.ExtractMethod(92217);
+                    minutesLeft = BookmarkEditor.ExtractMethod(12072);
+                    scheduleTime.Text = TemplateHelper.ExtractMethod(92217);
                 }
 
-                bc.Text = AssistantSet.PublishVector(AssistantSet.ExtractMethod(), BookmarkEditor.ExtractMethod(12076));
-                bb.Text = AssistantSet.ExtractMethod();
-                PublishVector(null, ProcessList.lastUri);
+                startDate.Text = AssistantSet.PublishVector(AssistantSet.ExtractMethod(), BookmarkEditor.ExtractMethod(12076));
+                endDate.Text = AssistantSet.ExtractMethod();
+                Run(null, ProcessList.lastUri);
             }
             // The display is refreshed on every call, including the one that restarted the count.
-            bw.Text = AssistantSet.ReplaceSymbol(x);
+            countdownLabel.Text = AssistantSet.ReplaceSymbol(minutesLeft);
         }
-        private void ExtractMethod(object sender, FormClosingEventArgs e)
+        private void WindowClosing(object sender, FormClosingEventArgs e)
         {
-            if (EditorResolver.ExtractMethod(bv))
+            if (EditorResolver.ExtractMethod(scheduleTimer))
             {
                 DialogResult dr = MessageBox.Show(TemplateHelper.ExtractMethod(92228));
                 e.Cancel = BookmarkEditor.ExtractMethod(12080) != 0;
@@ -270,13 +270,13 @@ namespace a
 
             // This runs whether or not e.Cancel was set above, so settings are saved on every
             // close attempt, including attempts that are cancelled.
-            SplitOptions(null, ProcessList.lastUri);
+            SaveSettings(null, ProcessList.lastUri);
         }
-        private void SplitOptions(object sender, EventArgs e)
+        private void SaveSettings(object sender, EventArgs e)
         {
             String appdir1 = PaneEventArgs.ExtractMethod();
             Microsoft.Win32.RegistryKey rk = BitmapType.ExtractMethod(Microsoft.Win32.Registry.CurrentUser, TemplateHelper.ExtractMethod(91666), BookmarkEditor.ExtractMethod(12084) != 0);
-            if (ToolboxSerializer.ExtractMethod(bx))
+            if (ToolboxSerializer.ExtractMethod(runAtStartup))
             {
                 WindowDesigner.ExtractMethod(rk, TemplateHelper.ExtractMethod(91757), ConfigInfo.ExtractMethod(SelectionSerializer.ExtractMethod()));
             }
@@ -295,20 +295,20 @@ namespace a
                 // the whole settings set from scratch.
                 StreamWriter sr = new StreamWriter(DockingPaneDictionary.ExtractMethod(appdir1, TemplateHelper.ExtractMethod(91981)));
 
-                sr.WriteLine(DockingPaneDictionary.ExtractMethod(TemplateHelper.ExtractMethod(91803), VectorTable.ExtractMethod(this.aq)));
+                sr.WriteLine(DockingPaneDictionary.ExtractMethod(TemplateHelper.ExtractMethod(91803), VectorTable.ExtractMethod(this.sourceTypeBox)));
 
 
-                // The four values are joined in the order aj, ab, ae, ag. This is the same order
-                // in which LoadStore copies them into o's four fields.
-                sr.WriteLine(DockingPaneDictionary.ExtractMethod(TemplateHelper.ExtractMethod(91830), AssistantSet.ExtractMethod(VectorTable.ExtractMethod(aj) + TemplateHelper.ExtractMethod(92339) + VectorTable.ExtractMethod(ab) + TemplateHelper.ExtractMethod(92339) + VectorTable.ExtractMethod(ae) + TemplateHelper.ExtractMethod(92339) + VectorTable.ExtractMethod(ag), BookmarkEditor.ExtractMethod(12128))));
-                // Likewise al, ak, am, an, the order used for p's four fields throughout this
+                // The four values are joined in the order sourceServer, sourceDatabase, sourceUser, sourcePassword. This is the same order
+                // in which LoadStore copies them into sourceDb's four fields.
+                sr.WriteLine(DockingPaneDictionary.ExtractMethod(TemplateHelper.ExtractMethod(91830), AssistantSet.ExtractMethod(VectorTable.ExtractMethod(sourceServer) + TemplateHelper.ExtractMethod(92339) + VectorTable.ExtractMethod(sourceDatabase) + TemplateHelper.ExtractMethod(92339) + VectorTable.ExtractMethod(sourceUser) + TemplateHelper.ExtractMethod(92339) + VectorTable.ExtractMethod(sourcePassword), BookmarkEditor.ExtractMethod(12128))));
+                // Likewise targetServer, targetDatabase, targetUser, targetPassword, the order used for targetDb's four fields throughout this
                 // class.
-                sr.WriteLine(DockingPaneDictionary.ExtractMethod(TemplateHelper.ExtractMethod(92342), AssistantSet.ExtractMethod(VectorTable.ExtractMethod(al) + TemplateHelper.ExtractMethod(92339) + VectorTable.ExtractMethod(ak) + TemplateHelper.ExtractMethod(92339) + VectorTable.ExtractMethod(am) + TemplateHelper.ExtractMethod(92339) + VectorTable.ExtractMethod(an), BookmarkEditor.ExtractMethod(12164))));
+                sr.WriteLine(DockingPaneDictionary.ExtractMethod(TemplateHelper.ExtractMethod(92342), AssistantSet.ExtractMethod(VectorTable.ExtractMethod(targetServer) + TemplateHelper.ExtractMethod(92339) + VectorTable.ExtractMethod(targetDatabase) + TemplateHelper.ExtractMethod(92339) + VectorTable.ExtractMethod(targetUser) + TemplateHelper.ExtractMethod(92339) + VectorTable.ExtractMethod(targetPassword), BookmarkEditor.ExtractMethod(12164))));
 
                 sr.WriteLine(DockingPaneDictionary.ExtractMethod(TemplateHelper.ExtractMethod(91929), lastUri));
-                sr.WriteLine(DockingPaneDictionary.ExtractMethod(TemplateHelper.ExtractMethod(92383), VectorTable.ExtractMethod(bz)));
-                sr.WriteLine(DockingPaneDictionary.ExtractMethod(TemplateHelper.ExtractMethod(92404), VectorTable.ExtractMethod(bc)));
-                sr.WriteLine(DockingPaneDictionary.ExtractMethod(TemplateHelper.ExtractMethod(92427), VectorTable.ExtractMethod(bb)));
+                sr.WriteLine(DockingPaneDictionary.ExtractMethod(TemplateHelper.ExtractMethod(92383), VectorTable.ExtractMethod(scheduleTime)));
+                sr.WriteLine(DockingPaneDictionary.ExtractMethod(TemplateHelper.ExtractMethod(92404), VectorTable.ExtractMethod(startDate)));
+                sr.WriteLine(DockingPaneDictionary.ExtractMethod(TemplateHelper.ExtractMethod(92427), VectorTable.ExtractMethod(endDate)));
                 sr.Close();
             }
             catch (System.Exception ex1)
@@ -316,7 +316,7 @@ namespace a
                 MessageBox.Show(ex1.Message);
             }
         }
-        private void ExtractMethod(object sender, DataGridViewRowPostPaintEventArgs e)
+        private void PaintRowNumber(object sender, DataGridViewRowPostPaintEventArgs e)
         {
             DataGridView dg = (DataGridView)sender;
 
@@ -337,40 +337,40 @@ namespace a
             e.Graphics.DrawString(rowIdx, base.Font, RegistryInvoker.ExtractMethod(), headerBounds, centerFormat);
 
         }
-        private void ExtractImage(object sender, EventArgs e)
+        private void CheckAll(object sender, EventArgs e)
         {
-            // Writes the same value into that cell of every row of bn. The row count is read again
+            // Writes the same value into that cell of every row of grid. The row count is read again
             // on each pass.
-            for (int i = BookmarkEditor.ExtractMethod(12188); i < ViewSerializer.ExtractMethod(CommandSettings.ExtractMethod(bn)); i += BookmarkEditor.ExtractMethod(12196))
+            for (int i = BookmarkEditor.ExtractMethod(12188); i < ViewSerializer.ExtractMethod(CommandSettings.ExtractMethod(grid)); i += BookmarkEditor.ExtractMethod(12196))
             {
 
-                ImageInvoker.ExtractMethod(ServerSettings.ExtractMethod(bn, TemplateHelper.ExtractMethod(19857), i), BookmarkEditor.ExtractMethod(12192));
+                ImageInvoker.ExtractMethod(ServerSettings.ExtractMethod(grid, TemplateHelper.ExtractMethod(19857), i), BookmarkEditor.ExtractMethod(12192));
 
             }
         }
-        private void DeployAspect(object sender, EventArgs e)
+        private void UncheckAll(object sender, EventArgs e)
         {
-            // Same as ExtractImage but with a different value written into every row.
-            for (int i = BookmarkEditor.ExtractMethod(12200); i < ViewSerializer.ExtractMethod(CommandSettings.ExtractMethod(bn)); i += BookmarkEditor.ExtractMethod(12208))
+            // Same as CheckAll but with a different value written into every row.
+            for (int i = BookmarkEditor.ExtractMethod(12200); i < ViewSerializer.ExtractMethod(CommandSettings.ExtractMethod(grid)); i += BookmarkEditor.ExtractMethod(12208))
             {
 
-                ImageInvoker.ExtractMethod(ServerSettings.ExtractMethod(bn, TemplateHelper.ExtractMethod(19857), i), BookmarkEditor.ExtractMethod(12204));
+                ImageInvoker.ExtractMethod(ServerSettings.ExtractMethod(grid, TemplateHelper.ExtractMethod(19857), i), BookmarkEditor.ExtractMethod(12204));
 
             }
         }
-        private void HideOptions(object sender, EventArgs e)
+        private void InvertChecks(object sender, EventArgs e)
         {
-            for (int i = BookmarkEditor.ExtractMethod(12212); i < ViewSerializer.ExtractMethod(CommandSettings.ExtractMethod(bn)); i += BookmarkEditor.ExtractMethod(12228))
+            for (int i = BookmarkEditor.ExtractMethod(12212); i < ViewSerializer.ExtractMethod(CommandSettings.ExtractMethod(grid)); i += BookmarkEditor.ExtractMethod(12228))
             {
-                if (FormOptions.ExtractMethod(ServerSettings.ExtractMethod(bn, TemplateHelper.ExtractMethod(19857), i)) == BuilderSite.lastUri)
-                    ImageInvoker.ExtractMethod(ServerSettings.ExtractMethod(bn, TemplateHelper.ExtractMethod(19857), i), BookmarkEditor.ExtractMethod(12216));
-                if (DatabaseHelper.ExtractMethod(ConfigInfo.ExtractMethod(FormOptions.ExtractMethod(ServerSettings.ExtractMethod(bn, TemplateHelper.ExtractMethod(19857), i))), TemplateHelper.ExtractMethod(5172)))
-                    ImageInvoker.ExtractMethod(ServerSettings.ExtractMethod(bn, TemplateHelper.ExtractMethod(19857), i), BookmarkEditor.ExtractMethod(12220));
+                if (FormOptions.ExtractMethod(ServerSettings.ExtractMethod(grid, TemplateHelper.ExtractMethod(19857), i)) == BuilderSite.lastUri)
+                    ImageInvoker.ExtractMethod(ServerSettings.ExtractMethod(grid, TemplateHelper.ExtractMethod(19857), i), BookmarkEditor.ExtractMethod(12216));
+                if (DatabaseHelper.ExtractMethod(ConfigInfo.ExtractMethod(FormOptions.ExtractMethod(ServerSettings.ExtractMethod(grid, TemplateHelper.ExtractMethod(19857), i))), TemplateHelper.ExtractMethod(5172)))
+                    ImageInvoker.ExtractMethod(ServerSettings.ExtractMethod(grid, TemplateHelper.ExtractMethod(19857), i), BookmarkEditor.ExtractMethod(12220));
                 else
-                    ImageInvoker.ExtractMethod(ServerSettings.ExtractMethod(bn, TemplateHelper.ExtractMethod(19857), i), BookmarkEditor.ExtractMethod(12224));
+                    ImageInvoker.ExtractMethod(ServerSettings.ExtractMethod(grid, TemplateHelper.ExtractMethod(19857), i), BookmarkEditor.ExtractMethod(12224));
             }
         }
-        private void ExtractMethod(object sender, DataGridViewCellMouseEventArgs e)
+        private void ToggleCheck(object sender, DataGridViewCellMouseEventArgs e)
         {
             // Casting both sides to uint turns a negative value into a very large one, so -1
             // becomes 4,294,967,295. This one comparison therefore returns early for negative
@@ -378,12 +378,12 @@ namespace a
             if ((uint)MemoryLayout.ExtractMethod(e) > (uint)BookmarkEditor.ExtractMethod(12232)) return;
             try
             {
-                if (FormOptions.ExtractMethod(ServerSettings.ExtractMethod(bn, TemplateHelper.ExtractMethod(19857), e.RowIndex)) == BuilderSite.lastUri)
-                    ImageInvoker.ExtractMethod(ServerSettings.ExtractMethod(bn, TemplateHelper.ExtractMethod(19857), e.RowIndex), BookmarkEditor.ExtractMethod(12236));
-                if (DatabaseHelper.ExtractMethod(ConfigInfo.ExtractMethod(FormOptions.ExtractMethod(ServerSettings.ExtractMethod(bn, TemplateHelper.ExtractMethod(19857), e.RowIndex))), TemplateHelper.ExtractMethod(5172)))
-                    ImageInvoker.ExtractMethod(ServerSettings.ExtractMethod(bn, TemplateHelper.ExtractMethod(19857), e.RowIndex), BookmarkEditor.ExtractMethod(12240));
+                if (FormOptions.ExtractMethod(ServerSettings.ExtractMethod(grid, TemplateHelper.ExtractMethod(19857), e.RowIndex)) == BuilderSite.lastUri)
+                    ImageInvoker.ExtractMethod(ServerSettings.ExtractMethod(grid, TemplateHelper.ExtractMethod(19857), e.RowIndex), BookmarkEditor.ExtractMethod(12236));
+                if (DatabaseHelper.ExtractMethod(ConfigInfo.ExtractMethod(FormOptions.ExtractMethod(ServerSettings.ExtractMethod(grid, TemplateHelper.ExtractMethod(19857), e.RowIndex))), TemplateHelper.ExtractMethod(5172)))
+                    ImageInvoker.ExtractMethod(ServerSettings.ExtractMethod(grid, TemplateHelper.ExtractMethod(19857), e.RowIndex), BookmarkEditor.ExtractMethod(12240));
                 else
-                    ImageInvoker.ExtractMethod(ServerSettings.ExtractMethod(bn, TemplateHelper.ExtractMethod(19857), e.RowIndex), BookmarkEditor.ExtractMethod(12244));
+                    ImageInvoker.ExtractMethod(ServerSettings.ExtractMethod(grid, TemplateHelper.ExtractMethod(19857), e.RowIndex), BookmarkEditor.ExtractMethod(12244));
 
             }
 
@@ -394,7 +394,7 @@ namespace a
             }
 
         }
-        private void ExtractMethod(object sender, KeyPressEventArgs e)
+        private void DigitsOnly(object sender, KeyPressEventArgs e)
         {
             char keyChar = e.KeyChar;
             bool rejectKey = ProjectStack.ExtractMethod(keyChar)
@@ -408,21 +408,21 @@ namespace a
             }
 
         }
-        private void UncheckMenu(object sender, EventArgs e)
+        private void MoveRecordFiles(object sender, EventArgs e)
         {
             String appdir = PaneEventArgs.ExtractMethod();
             String filedir = DockingPaneDictionary.ExtractMethod(PaneEventArgs.ExtractMethod(), TemplateHelper.ExtractMethod(92446));
 
-            o.lastUri = VectorTable.ExtractMethod(this.aj);
-            o.nextGenerator = VectorTable.ExtractMethod(this.ab);
-            o.variableList = VectorTable.ExtractMethod(this.ae);
-            o.categoryInstance = VectorTable.ExtractMethod(this.ag);
+            sourceDb.server = VectorTable.ExtractMethod(this.sourceServer);
+            sourceDb.database = VectorTable.ExtractMethod(this.sourceDatabase);
+            sourceDb.user = VectorTable.ExtractMethod(this.sourceUser);
+            sourceDb.password = VectorTable.ExtractMethod(this.sourcePassword);
 
-            bool isOpenCalc = o.ExtractMethod();
+            bool isOpenCalc = sourceDb.Open();
 
 
             DataTable queryBasic1;
-            queryBasic1 = o.ExtractMethod(TemplateHelper.ExtractMethod(92455));
+            queryBasic1 = sourceDb.Query(TemplateHelper.ExtractMethod(92455));
 
 
 

@@ -13,18 +13,18 @@ public sealed partial class MethodService : Form
   /// Every control is first reset to its default and then overridden for the chosen source type. A
   /// type with no branch of its own, or no selection at all, leaves the defaults in place.
   /// </summary>
-  private void PrintEditor(object sender, EventArgs e)
+  private void SourceTypeChanged(object sender, EventArgs e)
   {
     ControlManager.ExtractMethod(cb, BookmarkEditor.ExtractMethod(4900) != 0);
     ControlManager.ExtractMethod(cc, BookmarkEditor.ExtractMethod(4904) != 0);
-    ControlManager.ExtractMethod(windowCollection, BookmarkEditor.ExtractMethod(4908) != 0);
-    string sourceType = VectorTable.ExtractMethod(aq);
+    ControlManager.ExtractMethod(recordFilesButton, BookmarkEditor.ExtractMethod(4908) != 0);
+    string sourceType = VectorTable.ExtractMethod(sourceTypeBox);
     if (sourceType == null) return;
     if (DatabaseHelper.ExtractMethod(sourceType, TemplateHelper.ExtractMethod(2941)))
     {
       ControlManager.ExtractMethod(cb, BookmarkEditor.ExtractMethod(4912) != 0);
       ControlManager.ExtractMethod(cc, BookmarkEditor.ExtractMethod(4916) != 0);
-      ControlManager.ExtractMethod(windowCollection, BookmarkEditor.ExtractMethod(4920) != 0);
+      ControlManager.ExtractMethod(recordFilesButton, BookmarkEditor.ExtractMethod(4920) != 0);
     }
     else if (DatabaseHelper.ExtractMethod(sourceType, TemplateHelper.ExtractMethod(2602)) || DatabaseHelper.ExtractMethod(sourceType, TemplateHelper.ExtractMethod(2646)))
     {
@@ -35,15 +35,15 @@ public sealed partial class MethodService : Form
     {
       // These two source types fill the same fields with preset text and differ only in the third
       // value.
-      QueueSerializer.ExtractMethod(aj, TemplateHelper.ExtractMethod(541));
-      QueueSerializer.ExtractMethod(ae, TemplateHelper.ExtractMethod(560));
-      QueueSerializer.ExtractMethod(ag, TemplateHelper.ExtractMethod(18597));
+      QueueSerializer.ExtractMethod(sourceServer, TemplateHelper.ExtractMethod(541));
+      QueueSerializer.ExtractMethod(sourceUser, TemplateHelper.ExtractMethod(560));
+      QueueSerializer.ExtractMethod(sourcePassword, TemplateHelper.ExtractMethod(18597));
     }
     else if (DatabaseHelper.ExtractMethod(sourceType, TemplateHelper.ExtractMethod(1576)))
     {
-      QueueSerializer.ExtractMethod(aj, TemplateHelper.ExtractMethod(541));
-      QueueSerializer.ExtractMethod(ae, TemplateHelper.ExtractMethod(560));
-      QueueSerializer.ExtractMethod(ag, TemplateHelper.ExtractMethod(18604));
+      QueueSerializer.ExtractMethod(sourceServer, TemplateHelper.ExtractMethod(541));
+      QueueSerializer.ExtractMethod(sourceUser, TemplateHelper.ExtractMethod(560));
+      QueueSerializer.ExtractMethod(sourcePassword, TemplateHelper.ExtractMethod(18604));
     }
   }
 
@@ -51,38 +51,38 @@ public sealed partial class MethodService : Form
   /// Creates the target tables. The statements run one at a time in the listed order on a
   /// connection built from the target choices.
   /// </summary>
-  private void ReplaceSymbol(object sender, EventArgs e)
+  private void CreateTargetTables(object sender, EventArgs e)
   {
-    if (BookmarkStack.ExtractMethod(TreeNodeToken.ExtractMethod(bn)) == BookmarkEditor.ExtractMethod(4932)) return;
-    if (ViewSerializer.ExtractMethod(CommandSettings.ExtractMethod(bn)) == BookmarkEditor.ExtractMethod(4936)) return;
+    if (BookmarkStack.ExtractMethod(TreeNodeToken.ExtractMethod(grid)) == BookmarkEditor.ExtractMethod(4932)) return;
+    if (ViewSerializer.ExtractMethod(CommandSettings.ExtractMethod(grid)) == BookmarkEditor.ExtractMethod(4936)) return;
     // The flag set here is set again at the end, after all the statements have run.
-    TreeNodeManager.ExtractMethod(timerMap, BookmarkEditor.ExtractMethod(4940) != 0);
-    ComponentLoader.ExtractMethod(ap, BookmarkEditor.ExtractMethod(4944));
+    TreeNodeManager.ExtractMethod(createTablesButton, BookmarkEditor.ExtractMethod(4940) != 0);
+    ComponentLoader.ExtractMethod(progressBar, BookmarkEditor.ExtractMethod(4944));
     var target = new VectorDesigner();
-    target.lastUri = VectorTable.ExtractMethod(al);
-    target.nextGenerator = VectorTable.ExtractMethod(ak);
-    target.variableList = VectorTable.ExtractMethod(am);
-    target.categoryInstance = VectorTable.ExtractMethod(an);
+    target.server = VectorTable.ExtractMethod(targetServer);
+    target.database = VectorTable.ExtractMethod(targetDatabase);
+    target.user = VectorTable.ExtractMethod(targetUser);
+    target.password = VectorTable.ExtractMethod(targetPassword);
     // Stops before running any statement when the target connection check fails.
-    if ((target.ExtractMethod() ? 1 : 0) == BookmarkEditor.ExtractMethod(4948)) return;
-    DataTable table = target.ExtractMethod(TemplateHelper.ExtractMethod(18617));
+    if ((target.Open() ? 1 : 0) == BookmarkEditor.ExtractMethod(4948)) return;
+    DataTable table = target.Query(TemplateHelper.ExtractMethod(18617));
     int firstValue = XmlFileTree.ExtractMethod(ConfigInfo.ExtractMethod(ContextSettings.ExtractMethod(ActionLoader.ExtractMethod(TextFileEventArgs.ExtractMethod(table), BookmarkEditor.ExtractMethod(4952)), BookmarkEditor.ExtractMethod(4956))));
-    target.em(TemplateHelper.ExtractMethod(18676));
-    target.em(TemplateHelper.ExtractMethod(18747));
-    target.em(TemplateHelper.ExtractMethod(18796));
-    target.em(TemplateHelper.ExtractMethod(18849));
-    target.em(TemplateHelper.ExtractMethod(18908));
-    target.em(TemplateHelper.ExtractMethod(18963));
-    target.em(TemplateHelper.ExtractMethod(19002));
-    target.em(TemplateHelper.ExtractMethod(19045));
-    target.em(TemplateHelper.ExtractMethod(19086));
-    target.em(TemplateHelper.ExtractMethod(19163));
-    target.em(TemplateHelper.ExtractMethod(19357));
-    target.em(TemplateHelper.ExtractMethod(19436));
-    target.em(TemplateHelper.ExtractMethod(19515));
-    target.em(TemplateHelper.ExtractMethod(19677));
-    ExtractMethod(BookmarkEditor.ExtractMethod(4960) != 0);
-    TreeNodeManager.ExtractMethod(timerMap, BookmarkEditor.ExtractMethod(4964) != 0);
+    target.Execute(TemplateHelper.ExtractMethod(18676));
+    target.Execute(TemplateHelper.ExtractMethod(18747));
+    target.Execute(TemplateHelper.ExtractMethod(18796));
+    target.Execute(TemplateHelper.ExtractMethod(18849));
+    target.Execute(TemplateHelper.ExtractMethod(18908));
+    target.Execute(TemplateHelper.ExtractMethod(18963));
+    target.Execute(TemplateHelper.ExtractMethod(19002));
+    target.Execute(TemplateHelper.ExtractMethod(19045));
+    target.Execute(TemplateHelper.ExtractMethod(19086));
+    target.Execute(TemplateHelper.ExtractMethod(19163));
+    target.Execute(TemplateHelper.ExtractMethod(19357));
+    target.Execute(TemplateHelper.ExtractMethod(19436));
+    target.Execute(TemplateHelper.ExtractMethod(19515));
+    target.Execute(TemplateHelper.ExtractMethod(19677));
+    StartRun(BookmarkEditor.ExtractMethod(4960) != 0);
+    TreeNodeManager.ExtractMethod(createTablesButton, BookmarkEditor.ExtractMethod(4964) != 0);
   }
 
   /// <summary>
@@ -90,7 +90,7 @@ public sealed partial class MethodService : Form
   /// The incoming id is always overwritten on the insert path and unused on the lookup path, so
   /// callers get the id only from the return value.
   /// </summary>
-  private int ExtractMethod(DataTable table, int id, string name)
+  private int FindOrAddId(DataTable table, int id, string name)
   {
     // An empty name is replaced by a fixed default before matching, so empty input never adds a
     // row with an empty name.
@@ -121,7 +121,7 @@ public sealed partial class MethodService : Form
   /// Imports the first sheet of the chosen workbook into the grid for review. The header row
   /// becomes the columns, and each following row becomes a grid row behind a leading check box.
   /// </summary>
-  private void DisconnectTextFile(object sender, EventArgs e)
+  private void ImportSheet(object sender, EventArgs e)
   {
     string filePath = "";
     C1XLBook book = View.ExtractMethod();
@@ -144,9 +144,9 @@ public sealed partial class MethodService : Form
     PartitionResolver.ExtractMethod(checkColumn, BookmarkEditor.ExtractMethod(5028));
     // Rows and columns are cleared before the check column is added, so the check column is always
     // the first grid column and a repeat import never stacks columns.
-    DialogAttribute.ExtractMethod(CommandSettings.ExtractMethod(bn));
-    ConnectionFactory.ExtractMethod(TreeNodeToken.ExtractMethod(bn));
-    BuilderDictionary.ExtractMethod(TreeNodeToken.ExtractMethod(bn), checkColumn);
+    DialogAttribute.ExtractMethod(CommandSettings.ExtractMethod(grid));
+    ConnectionFactory.ExtractMethod(TreeNodeToken.ExtractMethod(grid));
+    BuilderDictionary.ExtractMethod(TreeNodeToken.ExtractMethod(grid), checkColumn);
     EmulatorService.ExtractMethod(book, LineLoader.ExtractMethod(dialog));
     int columnCount = BookmarkEditor.ExtractMethod(5032);
     for (int column = BookmarkEditor.ExtractMethod(5036); (column > BookmarkEditor.ExtractMethod(5084) ? 1 : 0) == BookmarkEditor.ExtractMethod(5088); column += BookmarkEditor.ExtractMethod(5080))
@@ -157,7 +157,7 @@ public sealed partial class MethodService : Form
       columnCount += BookmarkEditor.ExtractMethod(5060);
       // The grid column name is a fixed prefix plus the sheet column index. The cell writes below
       // build the same name, so the two must stay in step.
-      NetworkDictionary.ExtractMethod(TreeNodeToken.ExtractMethod(bn), DockingPaneDictionary.ExtractMethod(TemplateHelper.ExtractMethod(19868), LineOptions.ExtractMethod(ref column)), StreamScope.ExtractMethod(MenuStack.ExtractMethod(ConfigInfo.ExtractMethod(ToolboxList.ExtractMethod(VectorCollection.ExtractMethod(WindowQueue.ExtractMethod(Plugin.ExtractMethod(book), BookmarkEditor.ExtractMethod(5064)), BookmarkEditor.ExtractMethod(5068), column))), ConnectionSettings.ExtractMethod(BookmarkEditor.ExtractMethod(5072))), ConnectionSettings.ExtractMethod(BookmarkEditor.ExtractMethod(5076))));
+      NetworkDictionary.ExtractMethod(TreeNodeToken.ExtractMethod(grid), DockingPaneDictionary.ExtractMethod(TemplateHelper.ExtractMethod(19868), LineOptions.ExtractMethod(ref column)), StreamScope.ExtractMethod(MenuStack.ExtractMethod(ConfigInfo.ExtractMethod(ToolboxList.ExtractMethod(VectorCollection.ExtractMethod(WindowQueue.ExtractMethod(Plugin.ExtractMethod(book), BookmarkEditor.ExtractMethod(5064)), BookmarkEditor.ExtractMethod(5068), column))), ConnectionSettings.ExtractMethod(BookmarkEditor.ExtractMethod(5072))), ConnectionSettings.ExtractMethod(BookmarkEditor.ExtractMethod(5076))));
     }
     for (int row = BookmarkEditor.ExtractMethod(5092); row < DockingPaneEditor.ExtractMethod(StubDictionary.ExtractMethod(WindowQueue.ExtractMethod(Plugin.ExtractMethod(book), BookmarkEditor.ExtractMethod(5160)))); row += BookmarkEditor.ExtractMethod(5156))
     {
@@ -172,39 +172,39 @@ public sealed partial class MethodService : Form
         ProcessService.ExtractMethod(VectorCollection.ExtractMethod(WindowQueue.ExtractMethod(Plugin.ExtractMethod(book), BookmarkEditor.ExtractMethod(5120)), row, BookmarkEditor.ExtractMethod(5124)), firstCell);
       }
       catch { break; }
-      DiskEditor.ExtractMethod(CommandSettings.ExtractMethod(bn));
+      DiskEditor.ExtractMethod(CommandSettings.ExtractMethod(grid));
       for (int cell = BookmarkEditor.ExtractMethod(5128); cell < columnCount; cell += BookmarkEditor.ExtractMethod(5152))
       {
         if (ToolboxList.ExtractMethod(VectorCollection.ExtractMethod(WindowQueue.ExtractMethod(Plugin.ExtractMethod(book), BookmarkEditor.ExtractMethod(5132)), row, cell)) == BuilderSite.lastUri) ProcessService.ExtractMethod(VectorCollection.ExtractMethod(WindowQueue.ExtractMethod(Plugin.ExtractMethod(book), BookmarkEditor.ExtractMethod(5136)), row, cell), "");
         // The grid row is the sheet row minus a fixed offset. This lines the sheet rows up with
         // the grid rows added one per data row.
-        ImageInvoker.ExtractMethod(ServerSettings.ExtractMethod(bn, DockingPaneDictionary.ExtractMethod(TemplateHelper.ExtractMethod(19868), LineOptions.ExtractMethod(ref cell)), row - BookmarkEditor.ExtractMethod(5140)), StreamScope.ExtractMethod(ConfigInfo.ExtractMethod(ToolboxList.ExtractMethod(VectorCollection.ExtractMethod(WindowQueue.ExtractMethod(Plugin.ExtractMethod(book), BookmarkEditor.ExtractMethod(5144)), row, cell))), ConnectionSettings.ExtractMethod(BookmarkEditor.ExtractMethod(5148))));
+        ImageInvoker.ExtractMethod(ServerSettings.ExtractMethod(grid, DockingPaneDictionary.ExtractMethod(TemplateHelper.ExtractMethod(19868), LineOptions.ExtractMethod(ref cell)), row - BookmarkEditor.ExtractMethod(5140)), StreamScope.ExtractMethod(ConfigInfo.ExtractMethod(ToolboxList.ExtractMethod(VectorCollection.ExtractMethod(WindowQueue.ExtractMethod(Plugin.ExtractMethod(book), BookmarkEditor.ExtractMethod(5144)), row, cell))), ConnectionSettings.ExtractMethod(BookmarkEditor.ExtractMethod(5148))));
       }
     }
     // The workbook is released only after every cell has been copied into the grid.
     DirectoryDesigner.ExtractMethod(book);
-    TreeNodeManager.ExtractMethod(at, BookmarkEditor.ExtractMethod(5164) != 0);
+    TreeNodeManager.ExtractMethod(runButton, BookmarkEditor.ExtractMethod(5164) != 0);
   }
 
   /// <summary>
   /// Stops the progress timer, gives the start and stop buttons back and shows the summary once the
   /// background copy ends. The counters it reports are the same ones the progress timer reads.
   /// </summary>
-  private void ExtractMethod(object sender, RunWorkerCompletedEventArgs e)
+  private void RunCompleted(object sender, RunWorkerCompletedEventArgs e)
   {
-    OptionsEventArgs.ExtractMethod(bf, false);
-    CheckAspect(null, ProcessList.lastUri);
-    TreeNodeManager.ExtractMethod(at, !EditorResolver.ExtractMethod(bv));
-    TreeNodeManager.ExtractMethod(az, false);
-    if ((EditorResolver.ExtractMethod(bv) ? 1 : 0) == BookmarkEditor.ExtractMethod(7424))
+    OptionsEventArgs.ExtractMethod(progressTimer, false);
+    ProgressTick(null, ProcessList.lastUri);
+    TreeNodeManager.ExtractMethod(runButton, !EditorResolver.ExtractMethod(scheduleTimer));
+    TreeNodeManager.ExtractMethod(stopButton, false);
+    if ((EditorResolver.ExtractMethod(scheduleTimer) ? 1 : 0) == BookmarkEditor.ExtractMethod(7424))
     {
       string[] parts = Registry.ExtractMethod(BookmarkEditor.ExtractMethod(7428));
       parts[BookmarkEditor.ExtractMethod(7432)] = TemplateHelper.ExtractMethod(68436);
-      parts[BookmarkEditor.ExtractMethod(7436)] = LineOptions.ExtractMethod(ref u);
+      parts[BookmarkEditor.ExtractMethod(7436)] = LineOptions.ExtractMethod(ref daysDone);
       parts[BookmarkEditor.ExtractMethod(7440)] = TemplateHelper.ExtractMethod(68453);
-      parts[BookmarkEditor.ExtractMethod(7444)] = LineOptions.ExtractMethod(ref v);
+      parts[BookmarkEditor.ExtractMethod(7444)] = LineOptions.ExtractMethod(ref rowsCopied);
       parts[BookmarkEditor.ExtractMethod(7448)] = TemplateHelper.ExtractMethod(68468);
-      parts[BookmarkEditor.ExtractMethod(7452)] = LineOptions.ExtractMethod(ref t);
+      parts[BookmarkEditor.ExtractMethod(7452)] = LineOptions.ExtractMethod(ref dayCount);
       DialogResult answer = PathCollection.ExtractMethod(TextFileProvider.ExtractMethod(parts));
     }
   }
@@ -213,19 +213,19 @@ public sealed partial class MethodService : Form
   /// Timer tick. It moves the progress bar and refreshes the two counter labels from the shared
   /// counters.
   /// </summary>
-  private void CheckAspect(object sender, EventArgs e)
+  private void ProgressTick(object sender, EventArgs e)
   {
-    // The check on t comes first, so a tick before any total is known never divides by zero.
-    // Multiplying before dividing keeps integer division from flooring the ratio to zero, so u
+    // The check on dayCount comes first, so a tick before any total is known never divides by zero.
+    // Multiplying before dividing keeps integer division from flooring the ratio to zero, so daysDone
     // times the scale must fit in an int.
-    if ((uint)t > (uint)BookmarkEditor.ExtractMethod(7456)) ComponentLoader.ExtractMethod(ap, u * BookmarkEditor.ExtractMethod(7460) / t);
-    QueueSerializer.ExtractMethod(ay, StubLoader.ExtractMethod(LineOptions.ExtractMethod(ref u), TemplateHelper.ExtractMethod(569), LineOptions.ExtractMethod(ref t)));
-    QueueSerializer.ExtractMethod(ch, StubLoader.ExtractMethod(cancelToken, TemplateHelper.ExtractMethod(1131), LineOptions.ExtractMethod(ref v)));
+    if ((uint)dayCount > (uint)BookmarkEditor.ExtractMethod(7456)) ComponentLoader.ExtractMethod(progressBar, daysDone * BookmarkEditor.ExtractMethod(7460) / dayCount);
+    QueueSerializer.ExtractMethod(daysDoneLabel, StubLoader.ExtractMethod(LineOptions.ExtractMethod(ref daysDone), TemplateHelper.ExtractMethod(569), LineOptions.ExtractMethod(ref dayCount)));
+    QueueSerializer.ExtractMethod(currentDayLabel, StubLoader.ExtractMethod(currentDay, TemplateHelper.ExtractMethod(1131), LineOptions.ExtractMethod(ref rowsCopied)));
   }
 
-  private void RegisterXmlFile(object sender, EventArgs e)
+  private void RunAdding(object sender, EventArgs e)
   {
-    ExtractMethod(BookmarkEditor.ExtractMethod(7464) != 0);
+    StartRun(BookmarkEditor.ExtractMethod(7464) != 0);
   }
 
   /// <summary>
@@ -244,12 +244,12 @@ public sealed partial class MethodService : Form
   /// </summary>
   private void CloseDomain(object sender, EventArgs e)
   {
-    p.lastUri = VectorTable.ExtractMethod(al);
-    p.nextGenerator = VectorTable.ExtractMethod(ak);
-    p.variableList = VectorTable.ExtractMethod(am);
-    p.categoryInstance = VectorTable.ExtractMethod(an);
-    DataTable table = p.ExtractMethod(TemplateHelper.ExtractMethod(79527));
-    long nextId = XmlFileTree.ExtractMethod(ConfigInfo.ExtractMethod(ContextSettings.ExtractMethod(ActionLoader.ExtractMethod(TextFileEventArgs.ExtractMethod(p.ExtractMethod(TemplateHelper.ExtractMethod(79614))), BookmarkEditor.ExtractMethod(9884)), BookmarkEditor.ExtractMethod(9888))));
+    targetDb.server = VectorTable.ExtractMethod(targetServer);
+    targetDb.database = VectorTable.ExtractMethod(targetDatabase);
+    targetDb.user = VectorTable.ExtractMethod(targetUser);
+    targetDb.password = VectorTable.ExtractMethod(targetPassword);
+    DataTable table = targetDb.Query(TemplateHelper.ExtractMethod(79527));
+    long nextId = XmlFileTree.ExtractMethod(ConfigInfo.ExtractMethod(ContextSettings.ExtractMethod(ActionLoader.ExtractMethod(TextFileEventArgs.ExtractMethod(targetDb.Query(TemplateHelper.ExtractMethod(79614))), BookmarkEditor.ExtractMethod(9884)), BookmarkEditor.ExtractMethod(9888))));
     for (int i = BookmarkEditor.ExtractMethod(9892); i < VectorEventArgs.ExtractMethod(TextFileEventArgs.ExtractMethod(table)); i += BookmarkEditor.ExtractMethod(9908))
     {
       // The id is advanced before each pair of statements, so neither statement ever uses the
@@ -257,8 +257,8 @@ public sealed partial class MethodService : Form
       nextId += BookmarkEditor.ExtractMethod(9896);
       // Both statements in one pass share the same id, and each carries one escaped column of the
       // same source row.
-      p.em(ServerLayout.ExtractMethod(TemplateHelper.ExtractMethod(79667), DeviceEventArgs.ExtractMethod(ref nextId), TemplateHelper.ExtractMethod(79714), EscapeSqlValue(ConfigInfo.ExtractMethod(ContextSettings.ExtractMethod(ActionLoader.ExtractMethod(TextFileEventArgs.ExtractMethod(table), i), BookmarkEditor.ExtractMethod(9900))))));
-      p.em(ServerLayout.ExtractMethod(TemplateHelper.ExtractMethod(79743), DeviceEventArgs.ExtractMethod(ref nextId), TemplateHelper.ExtractMethod(79818), EscapeSqlValue(ConfigInfo.ExtractMethod(ContextSettings.ExtractMethod(ActionLoader.ExtractMethod(TextFileEventArgs.ExtractMethod(table), i), BookmarkEditor.ExtractMethod(9904))))));
+      targetDb.Execute(ServerLayout.ExtractMethod(TemplateHelper.ExtractMethod(79667), DeviceEventArgs.ExtractMethod(ref nextId), TemplateHelper.ExtractMethod(79714), EscapeSqlValue(ConfigInfo.ExtractMethod(ContextSettings.ExtractMethod(ActionLoader.ExtractMethod(TextFileEventArgs.ExtractMethod(table), i), BookmarkEditor.ExtractMethod(9900))))));
+      targetDb.Execute(ServerLayout.ExtractMethod(TemplateHelper.ExtractMethod(79743), DeviceEventArgs.ExtractMethod(ref nextId), TemplateHelper.ExtractMethod(79818), EscapeSqlValue(ConfigInfo.ExtractMethod(ContextSettings.ExtractMethod(ActionLoader.ExtractMethod(TextFileEventArgs.ExtractMethod(table), i), BookmarkEditor.ExtractMethod(9904))))));
     }
     PathCollection.ExtractMethod(TemplateHelper.ExtractMethod(79853));
   }
@@ -267,81 +267,81 @@ public sealed partial class MethodService : Form
   /// Points both connections at the current source and target choices and fills the target list. It
   /// then fills the source list with a query or fixed rows that depend on the source type.
   /// </summary>
-  private void InsertEmulator(object sender, EventArgs e)
+  private void FillLists(object sender, EventArgs e)
   {
-    o.lastUri = VectorTable.ExtractMethod(aj);
-    o.nextGenerator = VectorTable.ExtractMethod(ab);
-    o.variableList = VectorTable.ExtractMethod(ae);
-    o.categoryInstance = VectorTable.ExtractMethod(ag);
-    p.lastUri = VectorTable.ExtractMethod(al);
-    p.nextGenerator = VectorTable.ExtractMethod(ak);
-    p.variableList = VectorTable.ExtractMethod(am);
-    p.categoryInstance = VectorTable.ExtractMethod(an);
-    p.el();
-    SelectionDictionary.ExtractMethod(bi, p.ExtractMethod(TemplateHelper.ExtractMethod(79866)));
+    sourceDb.server = VectorTable.ExtractMethod(sourceServer);
+    sourceDb.database = VectorTable.ExtractMethod(sourceDatabase);
+    sourceDb.user = VectorTable.ExtractMethod(sourceUser);
+    sourceDb.password = VectorTable.ExtractMethod(sourcePassword);
+    targetDb.server = VectorTable.ExtractMethod(targetServer);
+    targetDb.database = VectorTable.ExtractMethod(targetDatabase);
+    targetDb.user = VectorTable.ExtractMethod(targetUser);
+    targetDb.password = VectorTable.ExtractMethod(targetPassword);
+    targetDb.Close();
+    SelectionDictionary.ExtractMethod(targetList, targetDb.Query(TemplateHelper.ExtractMethod(79866)));
     // The display and value member names must match the columns returned by the query above.
-    ToolbarSerializer.ExtractMethod(bi, TemplateHelper.ExtractMethod(71344));
-    QueueTable.ExtractMethod(bi, TemplateHelper.ExtractMethod(19799));
-    nextGenerator = VectorTable.ExtractMethod(aq);
-    string sourceType = nextGenerator;
+    ToolbarSerializer.ExtractMethod(targetList, TemplateHelper.ExtractMethod(71344));
+    QueueTable.ExtractMethod(targetList, TemplateHelper.ExtractMethod(19799));
+    selectedSourceType = VectorTable.ExtractMethod(sourceTypeBox);
+    string sourceType = selectedSourceType;
     // With no source type selected, the target list is still bound but the source list keeps its
     // earlier contents.
     if (sourceType == null) return;
     if (DatabaseHelper.ExtractMethod(sourceType, TemplateHelper.ExtractMethod(2941)))
     {
-      SelectionDictionary.ExtractMethod(bk, o.ExtractMethod(TemplateHelper.ExtractMethod(80440)));
-      ToolbarSerializer.ExtractMethod(bk, TemplateHelper.ExtractMethod(71344));
-      QueueTable.ExtractMethod(bk, TemplateHelper.ExtractMethod(19799));
+      SelectionDictionary.ExtractMethod(sourceList, sourceDb.Query(TemplateHelper.ExtractMethod(80440)));
+      ToolbarSerializer.ExtractMethod(sourceList, TemplateHelper.ExtractMethod(71344));
+      QueueTable.ExtractMethod(sourceList, TemplateHelper.ExtractMethod(19799));
     }
     else if (DatabaseHelper.ExtractMethod(sourceType, TemplateHelper.ExtractMethod(2567)))
     {
-      SelectionDictionary.ExtractMethod(bk, o.ExtractMethod(TemplateHelper.ExtractMethod(80596)));
-      ToolbarSerializer.ExtractMethod(bk, TemplateHelper.ExtractMethod(71344));
-      QueueTable.ExtractMethod(bk, TemplateHelper.ExtractMethod(19799));
+      SelectionDictionary.ExtractMethod(sourceList, sourceDb.Query(TemplateHelper.ExtractMethod(80596)));
+      ToolbarSerializer.ExtractMethod(sourceList, TemplateHelper.ExtractMethod(71344));
+      QueueTable.ExtractMethod(sourceList, TemplateHelper.ExtractMethod(19799));
     }
     else if (DatabaseHelper.ExtractMethod(sourceType, TemplateHelper.ExtractMethod(2832)))
     {
-      SelectionDictionary.ExtractMethod(bk, o.ExtractMethod(TemplateHelper.ExtractMethod(81200)));
-      ToolbarSerializer.ExtractMethod(bk, TemplateHelper.ExtractMethod(71344));
-      QueueTable.ExtractMethod(bk, TemplateHelper.ExtractMethod(19799));
+      SelectionDictionary.ExtractMethod(sourceList, sourceDb.Query(TemplateHelper.ExtractMethod(81200)));
+      ToolbarSerializer.ExtractMethod(sourceList, TemplateHelper.ExtractMethod(71344));
+      QueueTable.ExtractMethod(sourceList, TemplateHelper.ExtractMethod(19799));
     }
     else if (DatabaseHelper.ExtractMethod(sourceType, TemplateHelper.ExtractMethod(2646)))
     {
-      SelectionDictionary.ExtractMethod(bk, o.ExtractMethod(TemplateHelper.ExtractMethod(81596)));
+      SelectionDictionary.ExtractMethod(sourceList, sourceDb.Query(TemplateHelper.ExtractMethod(81596)));
       // These source types bind with different member names than the others, because their queries
       // return differently named columns.
-      ToolbarSerializer.ExtractMethod(bk, TemplateHelper.ExtractMethod(40863));
-      QueueTable.ExtractMethod(bk, TemplateHelper.ExtractMethod(8749));
+      ToolbarSerializer.ExtractMethod(sourceList, TemplateHelper.ExtractMethod(40863));
+      QueueTable.ExtractMethod(sourceList, TemplateHelper.ExtractMethod(8749));
     }
     else if (DatabaseHelper.ExtractMethod(sourceType, TemplateHelper.ExtractMethod(2602)))
     {
-      SelectionDictionary.ExtractMethod(bk, o.ExtractMethod(TemplateHelper.ExtractMethod(82188)));
-      ToolbarSerializer.ExtractMethod(bk, TemplateHelper.ExtractMethod(40863));
-      QueueTable.ExtractMethod(bk, TemplateHelper.ExtractMethod(8749));
+      SelectionDictionary.ExtractMethod(sourceList, sourceDb.Query(TemplateHelper.ExtractMethod(82188)));
+      ToolbarSerializer.ExtractMethod(sourceList, TemplateHelper.ExtractMethod(40863));
+      QueueTable.ExtractMethod(sourceList, TemplateHelper.ExtractMethod(8749));
     }
     else if (DatabaseHelper.ExtractMethod(sourceType, TemplateHelper.ExtractMethod(2719)))
     {
-      SelectionDictionary.ExtractMethod(bk, o.ExtractMethod(TemplateHelper.ExtractMethod(82188)));
-      ToolbarSerializer.ExtractMethod(bk, TemplateHelper.ExtractMethod(40863));
-      QueueTable.ExtractMethod(bk, TemplateHelper.ExtractMethod(8749));
+      SelectionDictionary.ExtractMethod(sourceList, sourceDb.Query(TemplateHelper.ExtractMethod(82188)));
+      ToolbarSerializer.ExtractMethod(sourceList, TemplateHelper.ExtractMethod(40863));
+      QueueTable.ExtractMethod(sourceList, TemplateHelper.ExtractMethod(8749));
     }
     else if (DatabaseHelper.ExtractMethod(sourceType, TemplateHelper.ExtractMethod(2625)))
     {
-      SelectionDictionary.ExtractMethod(bk, o.ExtractMethod(TemplateHelper.ExtractMethod(82233)));
-      ToolbarSerializer.ExtractMethod(bk, TemplateHelper.ExtractMethod(40863));
-      QueueTable.ExtractMethod(bk, TemplateHelper.ExtractMethod(8749));
+      SelectionDictionary.ExtractMethod(sourceList, sourceDb.Query(TemplateHelper.ExtractMethod(82233)));
+      ToolbarSerializer.ExtractMethod(sourceList, TemplateHelper.ExtractMethod(40863));
+      QueueTable.ExtractMethod(sourceList, TemplateHelper.ExtractMethod(8749));
     }
     else if (DatabaseHelper.ExtractMethod(sourceType, TemplateHelper.ExtractMethod(2761)))
     {
-      SelectionDictionary.ExtractMethod(bk, o.ExtractMethod(TemplateHelper.ExtractMethod(82729)));
-      ToolbarSerializer.ExtractMethod(bk, TemplateHelper.ExtractMethod(82780));
-      QueueTable.ExtractMethod(bk, TemplateHelper.ExtractMethod(82799));
+      SelectionDictionary.ExtractMethod(sourceList, sourceDb.Query(TemplateHelper.ExtractMethod(82729)));
+      ToolbarSerializer.ExtractMethod(sourceList, TemplateHelper.ExtractMethod(82780));
+      QueueTable.ExtractMethod(sourceList, TemplateHelper.ExtractMethod(82799));
     }
     else if (DatabaseHelper.ExtractMethod(sourceType, TemplateHelper.ExtractMethod(2578)))
     {
-      SelectionDictionary.ExtractMethod(bk, o.ExtractMethod(TemplateHelper.ExtractMethod(82814)));
-      ToolbarSerializer.ExtractMethod(bk, TemplateHelper.ExtractMethod(71344));
-      QueueTable.ExtractMethod(bk, TemplateHelper.ExtractMethod(19799));
+      SelectionDictionary.ExtractMethod(sourceList, sourceDb.Query(TemplateHelper.ExtractMethod(82814)));
+      ToolbarSerializer.ExtractMethod(sourceList, TemplateHelper.ExtractMethod(71344));
+      QueueTable.ExtractMethod(sourceList, TemplateHelper.ExtractMethod(19799));
     }
     else if (DatabaseHelper.ExtractMethod(sourceType, TemplateHelper.ExtractMethod(1571)))
     {
@@ -377,21 +377,21 @@ public sealed partial class MethodService : Form
       fifthValues[BookmarkEditor.ExtractMethod(10024)] = TemplateHelper.ExtractMethod(7559);
       fifthValues[BookmarkEditor.ExtractMethod(10028)] = TemplateHelper.ExtractMethod(83494);
       DataRow fifthRow = StubDesigner.ExtractMethod(fifthRows, fifthValues);
-      SelectionDictionary.ExtractMethod(bk, table);
-      ToolbarSerializer.ExtractMethod(bk, TemplateHelper.ExtractMethod(71344));
-      QueueTable.ExtractMethod(bk, TemplateHelper.ExtractMethod(19799));
+      SelectionDictionary.ExtractMethod(sourceList, table);
+      ToolbarSerializer.ExtractMethod(sourceList, TemplateHelper.ExtractMethod(71344));
+      QueueTable.ExtractMethod(sourceList, TemplateHelper.ExtractMethod(19799));
     }
     else if (DatabaseHelper.ExtractMethod(sourceType, TemplateHelper.ExtractMethod(2823)))
     {
-      SelectionDictionary.ExtractMethod(bk, o.ExtractMethod(TemplateHelper.ExtractMethod(83503)));
-      ToolbarSerializer.ExtractMethod(bk, TemplateHelper.ExtractMethod(71344));
-      QueueTable.ExtractMethod(bk, TemplateHelper.ExtractMethod(19799));
+      SelectionDictionary.ExtractMethod(sourceList, sourceDb.Query(TemplateHelper.ExtractMethod(83503)));
+      ToolbarSerializer.ExtractMethod(sourceList, TemplateHelper.ExtractMethod(71344));
+      QueueTable.ExtractMethod(sourceList, TemplateHelper.ExtractMethod(19799));
     }
     else if (DatabaseHelper.ExtractMethod(sourceType, TemplateHelper.ExtractMethod(2788)))
     {
-      SelectionDictionary.ExtractMethod(bk, o.ExtractMethod(TemplateHelper.ExtractMethod(83793)));
-      ToolbarSerializer.ExtractMethod(bk, TemplateHelper.ExtractMethod(71344));
-      QueueTable.ExtractMethod(bk, TemplateHelper.ExtractMethod(19799));
+      SelectionDictionary.ExtractMethod(sourceList, sourceDb.Query(TemplateHelper.ExtractMethod(83793)));
+      ToolbarSerializer.ExtractMethod(sourceList, TemplateHelper.ExtractMethod(71344));
+      QueueTable.ExtractMethod(sourceList, TemplateHelper.ExtractMethod(19799));
     }
   }
 }

@@ -10,11 +10,10 @@ namespace a
     /// </summary>
     public class VectorDesigner
     {
-        // server, database, user and password
-        public string lastUri = "localhost";
-        public string nextGenerator = "";
-        public string variableList = "root";
-        public string categoryInstance = "";
+        public string server = "localhost";
+        public string database = "";
+        public string user = "root";
+        public string password = "";
         private MySqlConnection connection;
         private string connectionText;
 
@@ -23,10 +22,10 @@ namespace a
         /// </summary>
         private MySqlConnection Connection()
         {
-            string text = new MySqlConnectionStringBuilder { Server = lastUri, Database = nextGenerator, UserID = variableList, Password = categoryInstance, CharacterSet = "utf8mb4" }.ConnectionString;
+            string text = new MySqlConnectionStringBuilder { Server = server, Database = database, UserID = user, Password = password, CharacterSet = "utf8mb4" }.ConnectionString;
             if (connection == null || text != connectionText)
             {
-                el();
+                Close();
                 connection = new MySqlConnection(text);
                 connectionText = text;
             }
@@ -37,7 +36,7 @@ namespace a
         /// <summary>
         /// Opens the connection and says whether it opened.
         /// </summary>
-        public bool ExtractMethod()
+        public bool Open()
         {
             try
             {
@@ -50,14 +49,14 @@ namespace a
             }
         }
 
-        public DataTable ExtractMethod(string sql)
+        public DataTable Query(string sql)
         {
             DataTable table = new DataTable();
             using (MySqlDataAdapter adapter = new MySqlDataAdapter(sql, Connection())) adapter.Fill(table);
             return table;
         }
 
-        public void em(string sql)
+        public void Execute(string sql)
         {
             using (MySqlCommand command = new MySqlCommand(sql, Connection())) command.ExecuteNonQuery();
         }
@@ -65,7 +64,7 @@ namespace a
         /// <summary>
         /// Runs a statement with one parameter, binary or text, and gives the rows it changed.
         /// </summary>
-        public int ExtractMethod(string sql, string name, object value)
+        public int Execute(string sql, string name, object value)
         {
             using (MySqlCommand command = new MySqlCommand(sql, Connection()))
             {
@@ -74,7 +73,7 @@ namespace a
             }
         }
 
-        public void el()
+        public void Close()
         {
             if (connection != null) connection.Close();
         }
