@@ -32,11 +32,11 @@ namespace a
 			targetDb.database=targetDatabase.Text;
 			targetDb.user=targetUser.Text;
 			targetDb.password=targetPassword.Text;	
-            bool opened = targetDb.Open();
-			System.Data.DataTable dt = targetDb.Query(TemplateHelper.ExtractMethod(105578));
+            targetDb.Open();
+			targetDb.Query(TemplateHelper.ExtractMethod(105578));
 			targetDb.Execute(TemplateHelper.ExtractMethod(105812));
 			targetDb.Close();
-			DialogResult result = MessageBox.Show(TemplateHelper.ExtractMethod(94069));
+			MessageBox.Show(TemplateHelper.ExtractMethod(94069));
 			
 		}
 	}

@@ -32,7 +32,7 @@ namespace a
                 if (drr.Length > BookmarkEditor.ExtractMethod(11736)) targetDb.Execute(TemplateHelper.ExtractMethod(89602) + drr[BookmarkEditor.ExtractMethod(11740)][TemplateHelper.ExtractMethod(19799)].ToString() + TemplateHelper.ExtractMethod(79714) + dt.Rows[i][TemplateHelper.ExtractMethod(19799)].ToString());
             }
 
-            DialogResult dialogResult = MessageBox.Show(TemplateHelper.ExtractMethod(79853));
+            MessageBox.Show(TemplateHelper.ExtractMethod(79853));
         }
         private void PrintCondition(object sender, EventArgs e)
         {
@@ -99,7 +99,7 @@ namespace a
 
                 }
                 QueueSerializer.ExtractMethod(this.loadStoreButton, TemplateHelper.ExtractMethod(91454));
-                DialogResult dialogResult = MessageBox.Show(TemplateHelper.ExtractMethod(91481));
+                MessageBox.Show(TemplateHelper.ExtractMethod(91481));
             }
 
         }
@@ -264,7 +264,7 @@ namespace a
         {
             if (EditorResolver.ExtractMethod(scheduleTimer))
             {
-                DialogResult dr = MessageBox.Show(TemplateHelper.ExtractMethod(92228));
+                MessageBox.Show(TemplateHelper.ExtractMethod(92228));
                 e.Cancel = BookmarkEditor.ExtractMethod(12080) != 0;
             }
 
@@ -418,7 +418,7 @@ namespace a
             sourceDb.user = VectorTable.ExtractMethod(this.sourceUser);
             sourceDb.password = VectorTable.ExtractMethod(this.sourcePassword);
 
-            bool isOpenCalc = sourceDb.Open();
+            sourceDb.Open();
 
 
             DataTable queryBasic1;
@@ -432,7 +432,7 @@ namespace a
                 string fileName = fileNames[i];
 
 
-                string filterName = ToolbarLayout.ExtractMethod(ActionSerializer.ExtractMethod(fileName, appdir, filedir));
+                ToolbarLayout.ExtractMethod(ActionSerializer.ExtractMethod(fileName, appdir, filedir));
 
 
                 if (ClientAttribute.ExtractMethod(appdir))

@@ -280,7 +280,6 @@ namespace a
 		private void DisposePlugin(object sender, EventArgs e)
 		{
 			string filePath = "";
-			C1XLBook book = View.ExtractMethod();
 			OpenFileDialog dialog = Symbol.ExtractMethod();
 			Package.ExtractMethod(dialog, TemplateHelper.ExtractMethod(103493));
 			DialogResult result = TreeNodeList.ExtractMethod(dialog);

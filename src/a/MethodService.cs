@@ -66,7 +66,7 @@ public sealed partial class MethodService : Form
     // Stops before running any statement when the target connection check fails.
     if ((target.Open() ? 1 : 0) == BookmarkEditor.ExtractMethod(4948)) return;
     DataTable table = target.Query(TemplateHelper.ExtractMethod(18617));
-    int firstValue = XmlFileTree.ExtractMethod(ConfigInfo.ExtractMethod(ContextSettings.ExtractMethod(ActionLoader.ExtractMethod(TextFileEventArgs.ExtractMethod(table), BookmarkEditor.ExtractMethod(4952)), BookmarkEditor.ExtractMethod(4956))));
+    XmlFileTree.ExtractMethod(ConfigInfo.ExtractMethod(ContextSettings.ExtractMethod(ActionLoader.ExtractMethod(TextFileEventArgs.ExtractMethod(table), BookmarkEditor.ExtractMethod(4952)), BookmarkEditor.ExtractMethod(4956))));
     target.Execute(TemplateHelper.ExtractMethod(18676));
     target.Execute(TemplateHelper.ExtractMethod(18747));
     target.Execute(TemplateHelper.ExtractMethod(18796));
@@ -98,12 +98,12 @@ public sealed partial class MethodService : Form
     name = MenuStack.ExtractMethod(StreamScope.ExtractMethod(name, ConnectionSettings.ExtractMethod(BookmarkEditor.ExtractMethod(4968))), ConnectionSettings.ExtractMethod(BookmarkEditor.ExtractMethod(4972)));
     name = AssistantSet.ReplaceSymbol(name);
     DataRow[] matches = ActivityLoader.ExtractMethod(table, StubLoader.ExtractMethod(TemplateHelper.ExtractMethod(19771), name, TemplateHelper.ExtractMethod(10264)));
-    if (BuilderLayout.ExtractMethod(matches) == (nuint)(nint)BookmarkEditor.ExtractMethod(4976))
+    if (BuilderLayout.ExtractMethod(matches) == (nuint)BookmarkEditor.ExtractMethod(4976))
     {
       // The candidate id starts from the row count plus a fixed offset. It then steps upward until
       // no row carries it, so gaps in the ids or ids above the count never produce a duplicate.
       id = VectorEventArgs.ExtractMethod(TextFileEventArgs.ExtractMethod(table)) + BookmarkEditor.ExtractMethod(4980);
-      while (BuilderLayout.ExtractMethod(ActivityLoader.ExtractMethod(table, MenuCollection.ExtractMethod(TemplateHelper.ExtractMethod(19786), (object)id))) > (nuint)(nint)BookmarkEditor.ExtractMethod(4988))
+      while (BuilderLayout.ExtractMethod(ActivityLoader.ExtractMethod(table, MenuCollection.ExtractMethod(TemplateHelper.ExtractMethod(19786), id))) > (nuint)BookmarkEditor.ExtractMethod(4988))
       {
         id += BookmarkEditor.ExtractMethod(4984);
       }
@@ -205,7 +205,7 @@ public sealed partial class MethodService : Form
       parts[BookmarkEditor.ExtractMethod(7444)] = LineOptions.ExtractMethod(ref rowsCopied);
       parts[BookmarkEditor.ExtractMethod(7448)] = TemplateHelper.ExtractMethod(68468);
       parts[BookmarkEditor.ExtractMethod(7452)] = LineOptions.ExtractMethod(ref dayCount);
-      DialogResult answer = PathCollection.ExtractMethod(TextFileProvider.ExtractMethod(parts));
+      PathCollection.ExtractMethod(TextFileProvider.ExtractMethod(parts));
     }
   }
 
@@ -361,22 +361,22 @@ public sealed partial class MethodService : Form
       object[] secondValues = WindowLoader.ExtractMethod(BookmarkEditor.ExtractMethod(9984));
       secondValues[BookmarkEditor.ExtractMethod(9988)] = TemplateHelper.ExtractMethod(5638);
       secondValues[BookmarkEditor.ExtractMethod(9992)] = TemplateHelper.ExtractMethod(83441);
-      DataRow secondRow = StubDesigner.ExtractMethod(secondRows, secondValues);
+      StubDesigner.ExtractMethod(secondRows, secondValues);
       DataRowCollection thirdRows = TextFileEventArgs.ExtractMethod(table);
       object[] thirdValues = WindowLoader.ExtractMethod(BookmarkEditor.ExtractMethod(9996));
       thirdValues[BookmarkEditor.ExtractMethod(10000)] = TemplateHelper.ExtractMethod(7556);
       thirdValues[BookmarkEditor.ExtractMethod(10004)] = TemplateHelper.ExtractMethod(83458);
-      DataRow thirdRow = StubDesigner.ExtractMethod(thirdRows, thirdValues);
+      StubDesigner.ExtractMethod(thirdRows, thirdValues);
       DataRowCollection fourthRows = TextFileEventArgs.ExtractMethod(table);
       object[] fourthValues = WindowLoader.ExtractMethod(BookmarkEditor.ExtractMethod(10008));
       fourthValues[BookmarkEditor.ExtractMethod(10012)] = TemplateHelper.ExtractMethod(7562);
       fourthValues[BookmarkEditor.ExtractMethod(10016)] = TemplateHelper.ExtractMethod(83475);
-      DataRow fourthRow = StubDesigner.ExtractMethod(fourthRows, fourthValues);
+      StubDesigner.ExtractMethod(fourthRows, fourthValues);
       DataRowCollection fifthRows = TextFileEventArgs.ExtractMethod(table);
       object[] fifthValues = WindowLoader.ExtractMethod(BookmarkEditor.ExtractMethod(10020));
       fifthValues[BookmarkEditor.ExtractMethod(10024)] = TemplateHelper.ExtractMethod(7559);
       fifthValues[BookmarkEditor.ExtractMethod(10028)] = TemplateHelper.ExtractMethod(83494);
-      DataRow fifthRow = StubDesigner.ExtractMethod(fifthRows, fifthValues);
+      StubDesigner.ExtractMethod(fifthRows, fifthValues);
       SelectionDictionary.ExtractMethod(sourceList, table);
       ToolbarSerializer.ExtractMethod(sourceList, TemplateHelper.ExtractMethod(71344));
       QueueTable.ExtractMethod(sourceList, TemplateHelper.ExtractMethod(19799));
