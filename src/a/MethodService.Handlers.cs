@@ -216,7 +216,7 @@ namespace a
                 scheduleButton.Text = TemplateHelper.ExtractMethod(92173);
                 TreeNodeManager.ExtractMethod(runButton, BookmarkEditor.ExtractMethod(12032) != 0);
                 TreeNodeManager.ExtractMethod(stopButton, BookmarkEditor.ExtractMethod(12036) != 0);
-                Stop(null, ProcessList.lastUri);
+                Stop(null, EventArgs.Empty);
             }
             else
             {
@@ -255,7 +255,7 @@ namespace a
 
                 startDate.Text = AssistantSet.PublishVector(AssistantSet.ExtractMethod(), BookmarkEditor.ExtractMethod(12076));
                 endDate.Text = AssistantSet.ExtractMethod();
-                Run(null, ProcessList.lastUri);
+                Run(null, EventArgs.Empty);
             }
             // The display is refreshed on every call, including the one that restarted the count.
             countdownLabel.Text = AssistantSet.ReplaceSymbol(minutesLeft);
@@ -270,7 +270,7 @@ namespace a
 
             // This runs whether or not e.Cancel was set above, so settings are saved on every
             // close attempt, including attempts that are cancelled.
-            SaveSettings(null, ProcessList.lastUri);
+            SaveSettings(null, EventArgs.Empty);
         }
         private void SaveSettings(object sender, EventArgs e)
         {
@@ -362,7 +362,7 @@ namespace a
         {
             for (int i = BookmarkEditor.ExtractMethod(12212); i < ViewSerializer.ExtractMethod(CommandSettings.ExtractMethod(grid)); i += BookmarkEditor.ExtractMethod(12228))
             {
-                if (FormOptions.ExtractMethod(ServerSettings.ExtractMethod(grid, TemplateHelper.ExtractMethod(19857), i)) == BuilderSite.lastUri)
+                if (FormOptions.ExtractMethod(ServerSettings.ExtractMethod(grid, TemplateHelper.ExtractMethod(19857), i)) == null)
                     ImageInvoker.ExtractMethod(ServerSettings.ExtractMethod(grid, TemplateHelper.ExtractMethod(19857), i), BookmarkEditor.ExtractMethod(12216));
                 if (DatabaseHelper.ExtractMethod(ConfigInfo.ExtractMethod(FormOptions.ExtractMethod(ServerSettings.ExtractMethod(grid, TemplateHelper.ExtractMethod(19857), i))), TemplateHelper.ExtractMethod(5172)))
                     ImageInvoker.ExtractMethod(ServerSettings.ExtractMethod(grid, TemplateHelper.ExtractMethod(19857), i), BookmarkEditor.ExtractMethod(12220));
@@ -378,7 +378,7 @@ namespace a
             if ((uint)MemoryLayout.ExtractMethod(e) > (uint)BookmarkEditor.ExtractMethod(12232)) return;
             try
             {
-                if (FormOptions.ExtractMethod(ServerSettings.ExtractMethod(grid, TemplateHelper.ExtractMethod(19857), e.RowIndex)) == BuilderSite.lastUri)
+                if (FormOptions.ExtractMethod(ServerSettings.ExtractMethod(grid, TemplateHelper.ExtractMethod(19857), e.RowIndex)) == null)
                     ImageInvoker.ExtractMethod(ServerSettings.ExtractMethod(grid, TemplateHelper.ExtractMethod(19857), e.RowIndex), BookmarkEditor.ExtractMethod(12236));
                 if (DatabaseHelper.ExtractMethod(ConfigInfo.ExtractMethod(FormOptions.ExtractMethod(ServerSettings.ExtractMethod(grid, TemplateHelper.ExtractMethod(19857), e.RowIndex))), TemplateHelper.ExtractMethod(5172)))
                     ImageInvoker.ExtractMethod(ServerSettings.ExtractMethod(grid, TemplateHelper.ExtractMethod(19857), e.RowIndex), BookmarkEditor.ExtractMethod(12240));

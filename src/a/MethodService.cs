@@ -161,7 +161,7 @@ public sealed partial class MethodService : Form
     }
     for (int row = BookmarkEditor.ExtractMethod(5092); row < DockingPaneEditor.ExtractMethod(StubDictionary.ExtractMethod(WindowQueue.ExtractMethod(Plugin.ExtractMethod(book), BookmarkEditor.ExtractMethod(5160)))); row += BookmarkEditor.ExtractMethod(5156))
     {
-      if (ToolboxList.ExtractMethod(VectorCollection.ExtractMethod(WindowQueue.ExtractMethod(Plugin.ExtractMethod(book), BookmarkEditor.ExtractMethod(5096)), row, BookmarkEditor.ExtractMethod(5100))) == BuilderSite.lastUri) ProcessService.ExtractMethod(VectorCollection.ExtractMethod(WindowQueue.ExtractMethod(Plugin.ExtractMethod(book), BookmarkEditor.ExtractMethod(5104)), row, BookmarkEditor.ExtractMethod(5108)), "");
+      if (ToolboxList.ExtractMethod(VectorCollection.ExtractMethod(WindowQueue.ExtractMethod(Plugin.ExtractMethod(book), BookmarkEditor.ExtractMethod(5096)), row, BookmarkEditor.ExtractMethod(5100))) == null) ProcessService.ExtractMethod(VectorCollection.ExtractMethod(WindowQueue.ExtractMethod(Plugin.ExtractMethod(book), BookmarkEditor.ExtractMethod(5104)), row, BookmarkEditor.ExtractMethod(5108)), "");
       string firstCell = ActionSerializer.ExtractMethod(ActionSerializer.ExtractMethod(ConfigInfo.ExtractMethod(ToolboxList.ExtractMethod(VectorCollection.ExtractMethod(WindowQueue.ExtractMethod(Plugin.ExtractMethod(book), BookmarkEditor.ExtractMethod(5112)), row, BookmarkEditor.ExtractMethod(5116)))), TemplateHelper.ExtractMethod(1410), ""), TemplateHelper.ExtractMethod(19871), "");
       try
       {
@@ -175,7 +175,7 @@ public sealed partial class MethodService : Form
       DiskEditor.ExtractMethod(CommandSettings.ExtractMethod(grid));
       for (int cell = BookmarkEditor.ExtractMethod(5128); cell < columnCount; cell += BookmarkEditor.ExtractMethod(5152))
       {
-        if (ToolboxList.ExtractMethod(VectorCollection.ExtractMethod(WindowQueue.ExtractMethod(Plugin.ExtractMethod(book), BookmarkEditor.ExtractMethod(5132)), row, cell)) == BuilderSite.lastUri) ProcessService.ExtractMethod(VectorCollection.ExtractMethod(WindowQueue.ExtractMethod(Plugin.ExtractMethod(book), BookmarkEditor.ExtractMethod(5136)), row, cell), "");
+        if (ToolboxList.ExtractMethod(VectorCollection.ExtractMethod(WindowQueue.ExtractMethod(Plugin.ExtractMethod(book), BookmarkEditor.ExtractMethod(5132)), row, cell)) == null) ProcessService.ExtractMethod(VectorCollection.ExtractMethod(WindowQueue.ExtractMethod(Plugin.ExtractMethod(book), BookmarkEditor.ExtractMethod(5136)), row, cell), "");
         // The grid row is the sheet row minus a fixed offset. This lines the sheet rows up with
         // the grid rows added one per data row.
         ImageInvoker.ExtractMethod(ServerSettings.ExtractMethod(grid, DockingPaneDictionary.ExtractMethod(TemplateHelper.ExtractMethod(19868), LineOptions.ExtractMethod(ref cell)), row - BookmarkEditor.ExtractMethod(5140)), StreamScope.ExtractMethod(ConfigInfo.ExtractMethod(ToolboxList.ExtractMethod(VectorCollection.ExtractMethod(WindowQueue.ExtractMethod(Plugin.ExtractMethod(book), BookmarkEditor.ExtractMethod(5144)), row, cell))), ConnectionSettings.ExtractMethod(BookmarkEditor.ExtractMethod(5148))));
@@ -193,7 +193,7 @@ public sealed partial class MethodService : Form
   private void RunCompleted(object sender, RunWorkerCompletedEventArgs e)
   {
     OptionsEventArgs.ExtractMethod(progressTimer, false);
-    ProgressTick(null, ProcessList.lastUri);
+    ProgressTick(null, EventArgs.Empty);
     TreeNodeManager.ExtractMethod(runButton, !EditorResolver.ExtractMethod(scheduleTimer));
     TreeNodeManager.ExtractMethod(stopButton, false);
     if ((EditorResolver.ExtractMethod(scheduleTimer) ? 1 : 0) == BookmarkEditor.ExtractMethod(7424))

@@ -1,7 +1,0 @@
-namespace a
-{
-    internal static class BuilderSite
-    {
-        public static object lastUri;
-    }
-}
