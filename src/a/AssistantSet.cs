@@ -895,9 +895,9 @@ namespace a
             int value;
             if (inRange != 0)
             {
-                string ResolveSymbolMonth = Outline.ExtractMethod(date, BookmarkEditor.ExtractMethod(2056), BookmarkEditor.ExtractMethod(2060));
+                string yearMonth = Outline.ExtractMethod(date, BookmarkEditor.ExtractMethod(2056), BookmarkEditor.ExtractMethod(2060));
                 value = dy + BookmarkEditor.ExtractMethod(2064);
-                return DockingPaneDictionary.ExtractMethod(ResolveSymbolMonth, DialogManager.ExtractMethod(LineOptions.ExtractMethod(ref value), BookmarkEditor.ExtractMethod(2068), (char)BookmarkEditor.ExtractMethod(2072)));
+                return DockingPaneDictionary.ExtractMethod(yearMonth, DialogManager.ExtractMethod(LineOptions.ExtractMethod(ref value), BookmarkEditor.ExtractMethod(2068), (char)BookmarkEditor.ExtractMethod(2072)));
             }
 
             int nYear = XmlFileTree.ExtractMethod(Outline.ExtractMethod(date, BookmarkEditor.ExtractMethod(2076), BookmarkEditor.ExtractMethod(2080)));
@@ -954,9 +954,9 @@ namespace a
             int value;
             if (dy > BookmarkEditor.ExtractMethod(2236))
             {
-                string ResolveSymbolMonth = Outline.ExtractMethod(date, BookmarkEditor.ExtractMethod(2240), BookmarkEditor.ExtractMethod(2244));
+                string yearMonth = Outline.ExtractMethod(date, BookmarkEditor.ExtractMethod(2240), BookmarkEditor.ExtractMethod(2244));
                 value = dy - BookmarkEditor.ExtractMethod(2248);
-                return DockingPaneDictionary.ExtractMethod(ResolveSymbolMonth, DialogManager.ExtractMethod(LineOptions.ExtractMethod(ref value), BookmarkEditor.ExtractMethod(2252), (char)BookmarkEditor.ExtractMethod(2256)));
+                return DockingPaneDictionary.ExtractMethod(yearMonth, DialogManager.ExtractMethod(LineOptions.ExtractMethod(ref value), BookmarkEditor.ExtractMethod(2252), (char)BookmarkEditor.ExtractMethod(2256)));
             }
 
             int mn = XmlFileTree.ExtractMethod(Outline.ExtractMethod(date, BookmarkEditor.ExtractMethod(2260), BookmarkEditor.ExtractMethod(2264)));
