@@ -20,16 +20,16 @@ namespace a
         /// </summary>
         private static DateTime baseDate = new DateTime(BookmarkEditor.ExtractMethod(2520), BookmarkEditor.ExtractMethod(2524), BookmarkEditor.ExtractMethod(2528), BookmarkEditor.ExtractMethod(2532), BookmarkEditor.ExtractMethod(2536), BookmarkEditor.ExtractMethod(2540));
         /// <summary>
-        /// Subtracted in ei so that its results are measured from this origin.
+        /// Subtracted in MinuteCount so that its results are measured from this origin.
         /// </summary>
         private static long baseDayOffset = BookmarkEditor.ExtractMethod(2544);
         /// <summary>
-        /// Written only together with cachedDate, in ei. The pair is valid only as a unit.
+        /// Written only together with cachedDate, in MinuteCount. The pair is valid only as a unit.
         /// </summary>
         private static long cachedDayOffset;
         private static string cachedDate = "";
         /// <summary>
-        /// Shared by most methods here. dz and the MaskedTextBox overload create their own instance
+        /// Shared by most methods here. IsValidDate(string) and its MaskedTextBox overload create their own instance
         /// instead.
         /// </summary>
         private static PersianCalendar persianCalendar = DeploymentQueue.ExtractMethod();
@@ -38,7 +38,7 @@ namespace a
         /// Joins the Persian year, month and day of MemoryOptions' value with string 569 between
         /// them. Month and day are padded by DialogManager.
         /// </summary>
-        public static string ExtractMethod()
+        public static string Today()
         {
             DateTime d = MemoryOptions.ExtractMethod();
             string[] s = Registry.ExtractMethod(BookmarkEditor.ExtractMethod(220));
@@ -54,11 +54,11 @@ namespace a
             return TextFileProvider.ExtractMethod(s);
         }
         /// <summary>
-        /// Adds shift to each code unit the loop visits. NavigateFile(string, int) subtracts the
+        /// Adds shift to each code unit the loop visits. Decipher(string, int) subtracts the
         /// same shift, so with matching loop bounds it restores the input. For example, 'A' (65)
         /// with shift 3 becomes 'D' (68).
         /// </summary>
-        public static string ExtractMethod(string input, int shift)
+        public static string Encipher(string input, int shift)
         {
             char[] ch = NetworkOptions.ExtractMethod(input);
             char[] outPut = ConnectionSettings.ExtractMethod((int)DialogLayout.ExtractMethod(ch));
@@ -83,10 +83,10 @@ namespace a
             return str;
         }
         /// <summary>
-        /// Counterpart of ExtractMethod(string, int). A result below zero wraps to the top of the
+        /// Counterpart of Encipher(string, int). A result below zero wraps to the top of the
         /// char range, for example 1 - 2 becomes 65535, so the round trip is still exact.
         /// </summary>
-        public static string NavigateFile(string input, int shift)
+        public static string Decipher(string input, int shift)
         {
             char[] ch = NetworkOptions.ExtractMethod(input);
             char[] outPut = ConnectionSettings.ExtractMethod((int)DialogLayout.ExtractMethod(ch));
@@ -107,28 +107,28 @@ namespace a
 
             return str;
         }
-        public static string PublishVector(string data, int mShift)
+        public static string DaysBefore(string data, int days)
         {
-            DateTime dt = ExtractMethod(data, TemplateHelper.ExtractMethod(572));
-            string output = ExtractMethod(SolutionTree.ExtractMethod(ref dt, -mShift));
+            DateTime dt = ToDateTime(data, TemplateHelper.ExtractMethod(572));
+            string output = ToPersian(SolutionTree.ExtractMethod(ref dt, -days));
 
             return Outline.ExtractMethod(output, BookmarkEditor.ExtractMethod(292), BookmarkEditor.ExtractMethod(296));
         }
         /// <summary>
-        /// Year, month and day come from frmDate. The fourth and fifth calendar arguments come from
-        /// toDate, and the rest are fixed. Any failure, including a bad substring, returns an empty
+        /// Year, month and day come from date. The fourth and fifth calendar arguments come from
+        /// time, and the rest are fixed. Any failure, including a bad substring, returns an empty
         /// string.
         /// </summary>
-        public static string NavigateFile(string frmDate, string toDate)
+        public static string ToGregorian(string date, string time)
         {
             try
             {
                 DateTime time1 = OptionsHelper.ExtractMethod(persianCalendar,
-                    XmlFileTree.ExtractMethod(Outline.ExtractMethod(frmDate, BookmarkEditor.ExtractMethod(300), BookmarkEditor.ExtractMethod(304))),
-                    XmlFileTree.ExtractMethod(Outline.ExtractMethod(frmDate, BookmarkEditor.ExtractMethod(308), BookmarkEditor.ExtractMethod(312))),
-                    XmlFileTree.ExtractMethod(Outline.ExtractMethod(frmDate, BookmarkEditor.ExtractMethod(316), BookmarkEditor.ExtractMethod(320))),
-                    XmlFileTree.ExtractMethod(Outline.ExtractMethod(toDate, BookmarkEditor.ExtractMethod(324), BookmarkEditor.ExtractMethod(328))),
-                    XmlFileTree.ExtractMethod(Outline.ExtractMethod(toDate, BookmarkEditor.ExtractMethod(332), BookmarkEditor.ExtractMethod(336))),
+                    XmlFileTree.ExtractMethod(Outline.ExtractMethod(date, BookmarkEditor.ExtractMethod(300), BookmarkEditor.ExtractMethod(304))),
+                    XmlFileTree.ExtractMethod(Outline.ExtractMethod(date, BookmarkEditor.ExtractMethod(308), BookmarkEditor.ExtractMethod(312))),
+                    XmlFileTree.ExtractMethod(Outline.ExtractMethod(date, BookmarkEditor.ExtractMethod(316), BookmarkEditor.ExtractMethod(320))),
+                    XmlFileTree.ExtractMethod(Outline.ExtractMethod(time, BookmarkEditor.ExtractMethod(324), BookmarkEditor.ExtractMethod(328))),
+                    XmlFileTree.ExtractMethod(Outline.ExtractMethod(time, BookmarkEditor.ExtractMethod(332), BookmarkEditor.ExtractMethod(336))),
                     BookmarkEditor.ExtractMethod(340), BookmarkEditor.ExtractMethod(344));
 
                 int value = BuilderSet.ExtractMethod(ref time1);
@@ -136,7 +136,7 @@ namespace a
                 value = ToolboxResolver.ExtractMethod(ref time1);
                 string day = LineOptions.ExtractMethod(ref value);
 
-                // This padding tests the numeric value against a limit. ExtractMethod(DateTime)
+                // This padding tests the numeric value against a limit. ToPersian(DateTime)
                 // tests string length instead.
                 if (BuilderSet.ExtractMethod(ref time1) < BookmarkEditor.ExtractMethod(348))
                 {
@@ -170,7 +170,7 @@ namespace a
         /// ToolbarDictionary test are converted by PcitureSite, and the rest are appended
         /// unchanged.
         /// </summary>
-        public static string ExtractMethod(string s)
+        public static string ToLatinDigits(string s)
         {
             StringBuilder sb = PathEditor.ExtractMethod();
             for (int a = BookmarkEditor.ExtractMethod(380); a < OutlineConverter.ExtractMethod(s); a += BookmarkEditor.ExtractMethod(384))
@@ -183,20 +183,20 @@ namespace a
             return ConfigInfo.ExtractMethod(sb);
         }
         /// <summary>
-        /// Same construction as NavigateFile(string, string), but returns the DateTime. On failure
+        /// Same construction as ToGregorian(string, string), but returns the DateTime. On failure
         /// it returns MemoryOptions' value, so a caller cannot tell a failed parse from a valid
         /// result equal to that value.
         /// </summary>
-        public static DateTime ExtractMethod(string frmDate, string toDate)
+        public static DateTime ToDateTime(string date, string time)
         {
             try
             {
                 DateTime time1 = OptionsHelper.ExtractMethod(persianCalendar,
-                    XmlFileTree.ExtractMethod(Outline.ExtractMethod(frmDate, BookmarkEditor.ExtractMethod(388), BookmarkEditor.ExtractMethod(392))),
-                    XmlFileTree.ExtractMethod(Outline.ExtractMethod(frmDate, BookmarkEditor.ExtractMethod(396), BookmarkEditor.ExtractMethod(400))),
-                    XmlFileTree.ExtractMethod(Outline.ExtractMethod(frmDate, BookmarkEditor.ExtractMethod(404), BookmarkEditor.ExtractMethod(408))),
-                    XmlFileTree.ExtractMethod(Outline.ExtractMethod(toDate, BookmarkEditor.ExtractMethod(412), BookmarkEditor.ExtractMethod(416))),
-                    XmlFileTree.ExtractMethod(Outline.ExtractMethod(toDate, BookmarkEditor.ExtractMethod(420), BookmarkEditor.ExtractMethod(424))),
+                    XmlFileTree.ExtractMethod(Outline.ExtractMethod(date, BookmarkEditor.ExtractMethod(388), BookmarkEditor.ExtractMethod(392))),
+                    XmlFileTree.ExtractMethod(Outline.ExtractMethod(date, BookmarkEditor.ExtractMethod(396), BookmarkEditor.ExtractMethod(400))),
+                    XmlFileTree.ExtractMethod(Outline.ExtractMethod(date, BookmarkEditor.ExtractMethod(404), BookmarkEditor.ExtractMethod(408))),
+                    XmlFileTree.ExtractMethod(Outline.ExtractMethod(time, BookmarkEditor.ExtractMethod(412), BookmarkEditor.ExtractMethod(416))),
+                    XmlFileTree.ExtractMethod(Outline.ExtractMethod(time, BookmarkEditor.ExtractMethod(420), BookmarkEditor.ExtractMethod(424))),
                     BookmarkEditor.ExtractMethod(428), BookmarkEditor.ExtractMethod(432));
                 return time1;
             }
@@ -210,7 +210,7 @@ namespace a
         /// Failures return an empty string. Month and day get the prefix only when their length
         /// equals the checked value.
         /// </summary>
-        public static string ExtractMethod(DateTime d)
+        public static string ToPersian(DateTime d)
         {
             try
             {
@@ -248,7 +248,7 @@ namespace a
         /// data is read with a GregorianCalendar and written back with Persian year, month and day.
         /// Swapping the two calendars changes the meaning of the result.
         /// </summary>
-        public static string NavigateFile(string data)
+        public static string GregorianToPersian(string data)
         {
             GregorianCalendar gc = PartitionSite.ExtractMethod();
             try
@@ -283,7 +283,7 @@ namespace a
         /// treated as Gregorian through gc, and the result is written in Persian with the time
         /// appended.
         /// </summary>
-        public static string PublishVector()
+        public static string ServerNow()
         {
             GregorianCalendar gc = PartitionSite.ExtractMethod();
             VectorDesigner clss = new VectorDesigner();
@@ -347,33 +347,33 @@ namespace a
         /// An empty input is replaced by a default first. If the prefix string is present, it is
         /// removed before parsing and put back once in front of the result.
         /// </summary>
-        public static string PublishVector(string strOriginalCalendar)
+        public static string RoundedHours(string time)
         {
-            if (DatabaseHelper.ExtractMethod(strOriginalCalendar, ""))
+            if (DatabaseHelper.ExtractMethod(time, ""))
             {
-                strOriginalCalendar = TemplateHelper.ExtractMethod(572);
+                time = TemplateHelper.ExtractMethod(572);
             }
             string strDay = "";
-            if (ComponentSite.ExtractMethod(strOriginalCalendar, TemplateHelper.ExtractMethod(315)))
+            if (ComponentSite.ExtractMethod(time, TemplateHelper.ExtractMethod(315)))
             {
                 strDay = TemplateHelper.ExtractMethod(315);
-                strOriginalCalendar = ActionSerializer.ExtractMethod(strOriginalCalendar, TemplateHelper.ExtractMethod(315), "");
+                time = ActionSerializer.ExtractMethod(time, TemplateHelper.ExtractMethod(315), "");
             }
 
             // The trailing part is located from the end of the string, so inputs of different
             // lengths still split correctly as long as that part has a fixed width.
-            int nMinute = XmlFileTree.ExtractMethod(Outline.ExtractMethod(strOriginalCalendar, OutlineConverter.ExtractMethod(strOriginalCalendar) - BookmarkEditor.ExtractMethod(668), BookmarkEditor.ExtractMethod(672)));
+            int nMinute = XmlFileTree.ExtractMethod(Outline.ExtractMethod(time, OutlineConverter.ExtractMethod(time) - BookmarkEditor.ExtractMethod(668), BookmarkEditor.ExtractMethod(672)));
             int nHour;
             // Only the leading number is returned. The trailing part just decides whether a
             // constant is added to it.
             if ((nMinute < BookmarkEditor.ExtractMethod(676) ? 1 : 0) == BookmarkEditor.ExtractMethod(680))
             {
-                nHour = XmlFileTree.ExtractMethod(Outline.ExtractMethod(strOriginalCalendar, BookmarkEditor.ExtractMethod(684), OutlineConverter.ExtractMethod(strOriginalCalendar) - BookmarkEditor.ExtractMethod(688))) + BookmarkEditor.ExtractMethod(692);
+                nHour = XmlFileTree.ExtractMethod(Outline.ExtractMethod(time, BookmarkEditor.ExtractMethod(684), OutlineConverter.ExtractMethod(time) - BookmarkEditor.ExtractMethod(688))) + BookmarkEditor.ExtractMethod(692);
                 return DockingPaneDictionary.ExtractMethod(strDay, LineOptions.ExtractMethod(ref nHour));
             }
             else
             {
-                nHour = XmlFileTree.ExtractMethod(Outline.ExtractMethod(strOriginalCalendar, BookmarkEditor.ExtractMethod(696), OutlineConverter.ExtractMethod(strOriginalCalendar) - BookmarkEditor.ExtractMethod(700)));
+                nHour = XmlFileTree.ExtractMethod(Outline.ExtractMethod(time, BookmarkEditor.ExtractMethod(696), OutlineConverter.ExtractMethod(time) - BookmarkEditor.ExtractMethod(700)));
                 return DockingPaneDictionary.ExtractMethod(strDay, LineOptions.ExtractMethod(ref nHour));
             }
         }
@@ -383,31 +383,31 @@ namespace a
         /// the prefix and is negated, because C# % keeps the sign of the dividend: -7 % 5 is -2,
         /// which would produce a negative low part.
         /// </summary>
-        public static string ExtractMethod(int strOriginalCalendar)
+        public static string HoursAndMinutes(int minutes)
         {
-            if (strOriginalCalendar == BookmarkEditor.ExtractMethod(704)) return TemplateHelper.ExtractMethod(572);
+            if (minutes == BookmarkEditor.ExtractMethod(704)) return TemplateHelper.ExtractMethod(572);
             else
             {
                 string strHour, strForm;
                 string strDay = "";
 
-                if (strOriginalCalendar < BookmarkEditor.ExtractMethod(708))
+                if (minutes < BookmarkEditor.ExtractMethod(708))
                 {
                     strDay = TemplateHelper.ExtractMethod(315);
-                    strOriginalCalendar = -strOriginalCalendar;
+                    minutes = -minutes;
                 }
 
                 // The remainder gives the low part and the quotient below gives the high part.
                 // Both are padded by DialogManager.
-                int num1 = strOriginalCalendar % BookmarkEditor.ExtractMethod(712);
+                int num1 = minutes % BookmarkEditor.ExtractMethod(712);
                 strForm = DialogManager.ExtractMethod(LineOptions.ExtractMethod(ref num1), BookmarkEditor.ExtractMethod(716), (char)BookmarkEditor.ExtractMethod(720));
 
                 // Amounts below the threshold have no high part and are formatted from the low
                 // part alone.
-                if (strOriginalCalendar < BookmarkEditor.ExtractMethod(724)) return StubLoader.ExtractMethod(TemplateHelper.ExtractMethod(1054), strForm, strDay);
+                if (minutes < BookmarkEditor.ExtractMethod(724)) return StubLoader.ExtractMethod(TemplateHelper.ExtractMethod(1054), strForm, strDay);
                 else
                 {
-                    num1 = strOriginalCalendar / BookmarkEditor.ExtractMethod(728);
+                    num1 = minutes / BookmarkEditor.ExtractMethod(728);
                     strHour = DialogManager.ExtractMethod(LineOptions.ExtractMethod(ref num1), BookmarkEditor.ExtractMethod(732), (char)BookmarkEditor.ExtractMethod(736));
                     return ServerLayout.ExtractMethod(strHour, TemplateHelper.ExtractMethod(1044), strForm, strDay);
                 }
@@ -417,50 +417,50 @@ namespace a
         /// The conditional short-circuits. When value is 0, total is never examined and the fixed
         /// result is returned.
         /// </summary>
-        public static float NavigateFile(int value, int total)
+        public static float Percent(int value, int total)
         {
             if ((value == 0 ? BookmarkEditor.ExtractMethod(776) : (total == BookmarkEditor.ExtractMethod(772) ? 1 : 0)) != 0) return BookmarkEditor.er(780);
             else return (float)EditorConverter.ExtractMethod(ConnectionToken.ExtractMethod(SelectionContext.ExtractMethod(value / (total * BookmarkEditor.er(784))), BookmarkEditor.ExtractMethod(788)));
         }
-        public static int ed(string s)
+        public static int HoursOf(string s)
         {
             return XmlFileTree.ExtractMethod(Outline.ExtractMethod(s, BookmarkEditor.ExtractMethod(848), OutlineConverter.ExtractMethod(s) - BookmarkEditor.ExtractMethod(852)));
         }
-        public static int ResolveSymbol(string s)
+        public static int MinutesOf(string s)
         {
             return XmlFileTree.ExtractMethod(Outline.ExtractMethod(s, OutlineConverter.ExtractMethod(s) - BookmarkEditor.ExtractMethod(856), BookmarkEditor.ExtractMethod(860)));
         }
         /// <summary>
-        /// Three-level form of ExtractMethod(int). The low part comes from the remainder, the middle
+        /// Three-level form of HoursAndMinutes(int). The low part comes from the remainder, the middle
         /// part from the quotient of what is left below the top unit, and a top part is added only
         /// at or above a second threshold.
         /// </summary>
-        public static string ReplaceSymbol(int strOriginalCalendar)
+        public static string DaysHoursAndMinutes(int minutes)
         {
-            if (strOriginalCalendar == BookmarkEditor.ExtractMethod(984)) return TemplateHelper.ExtractMethod(1138);
+            if (minutes == BookmarkEditor.ExtractMethod(984)) return TemplateHelper.ExtractMethod(1138);
             else
             {
                 string strHour, strMinute, strForm;
                 string strDay = "";
 
                 // Negation happens before the remainder for the same sign reason as in
-                // ExtractMethod(int).
-                if (strOriginalCalendar < BookmarkEditor.ExtractMethod(988))
+                // HoursAndMinutes(int).
+                if (minutes < BookmarkEditor.ExtractMethod(988))
                 {
                     strDay = TemplateHelper.ExtractMethod(315);
-                    strOriginalCalendar = -strOriginalCalendar;
+                    minutes = -minutes;
                 }
 
-                int num1 = strOriginalCalendar % BookmarkEditor.ExtractMethod(992);
+                int num1 = minutes % BookmarkEditor.ExtractMethod(992);
                 strForm = DialogManager.ExtractMethod(LineOptions.ExtractMethod(ref num1), BookmarkEditor.ExtractMethod(996), (char)BookmarkEditor.ExtractMethod(1000));
 
-                if (strOriginalCalendar < BookmarkEditor.ExtractMethod(1004)) return StubLoader.ExtractMethod(TemplateHelper.ExtractMethod(1155), strForm, strDay);
+                if (minutes < BookmarkEditor.ExtractMethod(1004)) return StubLoader.ExtractMethod(TemplateHelper.ExtractMethod(1155), strForm, strDay);
                 else
                 {
-                    num1 = strOriginalCalendar % BookmarkEditor.ExtractMethod(1048) / BookmarkEditor.ExtractMethod(1008);
+                    num1 = minutes % BookmarkEditor.ExtractMethod(1048) / BookmarkEditor.ExtractMethod(1008);
                     strMinute = DialogManager.ExtractMethod(LineOptions.ExtractMethod(ref num1), BookmarkEditor.ExtractMethod(1012), (char)BookmarkEditor.ExtractMethod(1016));
 
-                    if (strOriginalCalendar < BookmarkEditor.ExtractMethod(1020))
+                    if (minutes < BookmarkEditor.ExtractMethod(1020))
                     {
                         string[] s = Registry.ExtractMethod(BookmarkEditor.ExtractMethod(1024));
                         s[BookmarkEditor.ExtractMethod(1028)] = TemplateHelper.ExtractMethod(1054);
@@ -472,7 +472,7 @@ namespace a
                     }
                     else
                     {
-                        num1 = strOriginalCalendar / BookmarkEditor.ExtractMethod(1048);
+                        num1 = minutes / BookmarkEditor.ExtractMethod(1048);
                         strHour = DialogManager.ExtractMethod(LineOptions.ExtractMethod(ref num1), BookmarkEditor.ExtractMethod(1052), (char)BookmarkEditor.ExtractMethod(1056));
                         string[] s = Registry.ExtractMethod(BookmarkEditor.ExtractMethod(1060));
                         s[BookmarkEditor.ExtractMethod(1064)] = strHour;
@@ -491,7 +491,7 @@ namespace a
         /// throw. Any exception, including one from a short string, gives the catch result. No
         /// message is shown here.
         /// </summary>
-        public static bool dz(string frmDate)
+        public static bool IsValidDate(string frmDate)
         {
             // Builds its own calendar instance instead of using the shared persianCalendar field.
             PersianCalendar pc = DeploymentQueue.ExtractMethod();
@@ -514,7 +514,7 @@ namespace a
         /// Parts of d2 build frmDate and parts of d1 build toDate, so the dates are used in the
         /// reverse of the parameter order. Swapping the arguments changes which date is the start.
         /// </summary>
-        public static int ee(string d1, string d2)
+        public static int DayCount(string d1, string d2)
         {
             // There is no try here. A malformed date or substring error reaches the caller.
             DateTime frmDate = OptionsHelper.ExtractMethod(persianCalendar,
@@ -540,15 +540,15 @@ namespace a
         /// ordering test applies the same replacement to both strings before comparing, so both
         /// must use the same separators for the comparison to follow date order.
         /// </summary>
-        public static bool ExtractMethod(string v1, string v2, out string result)
+        public static bool CheckRange(string v1, string v2, out string result)
         {
-            if ((dz(v1) ? 1 : 0) == BookmarkEditor.ExtractMethod(1228))
+            if ((IsValidDate(v1) ? 1 : 0) == BookmarkEditor.ExtractMethod(1228))
             {
                 result = TemplateHelper.ExtractMethod(1168);
                 return BookmarkEditor.ExtractMethod(1232) != 0;
             }
 
-            else if ((dz(v2) ? 1 : 0) == BookmarkEditor.ExtractMethod(1236))
+            else if ((IsValidDate(v2) ? 1 : 0) == BookmarkEditor.ExtractMethod(1236))
             {
                 result = TemplateHelper.ExtractMethod(1217);
                 return BookmarkEditor.ExtractMethod(1240) != 0;
@@ -570,12 +570,12 @@ namespace a
         /// from-side values. Hours decide first, minutes only when the hours are equal, seconds
         /// only when hour and minute are both equal. Parse errors propagate.
         /// </summary>
-        public static bool ExtractMethod(string frmDate, int frmHour, int frmMin, int frmSec)
+        public static bool IsEarlier(string time, int frmHour, int frmMin, int frmSec)
         {
 
-            int toHour = XmlFileTree.ExtractMethod(Outline.ExtractMethod(frmDate, BookmarkEditor.ExtractMethod(1304), BookmarkEditor.ExtractMethod(1308)));
-            int toMin = XmlFileTree.ExtractMethod(Outline.ExtractMethod(frmDate, BookmarkEditor.ExtractMethod(1312), BookmarkEditor.ExtractMethod(1316)));
-            int toSec = XmlFileTree.ExtractMethod(Outline.ExtractMethod(frmDate, BookmarkEditor.ExtractMethod(1320), BookmarkEditor.ExtractMethod(1324)));
+            int toHour = XmlFileTree.ExtractMethod(Outline.ExtractMethod(time, BookmarkEditor.ExtractMethod(1304), BookmarkEditor.ExtractMethod(1308)));
+            int toMin = XmlFileTree.ExtractMethod(Outline.ExtractMethod(time, BookmarkEditor.ExtractMethod(1312), BookmarkEditor.ExtractMethod(1316)));
+            int toSec = XmlFileTree.ExtractMethod(Outline.ExtractMethod(time, BookmarkEditor.ExtractMethod(1320), BookmarkEditor.ExtractMethod(1324)));
 
             if (toHour < frmHour) return BookmarkEditor.ExtractMethod(1328) != 0;
             else if ((toHour != frmHour ? BookmarkEditor.ExtractMethod(1332) : (toMin < frmMin ? 1 : 0)) != 0) return BookmarkEditor.ExtractMethod(1336) != 0;
@@ -584,13 +584,13 @@ namespace a
         }
         /// <summary>
         /// Same ordering with the roles mirrored: the integers form the left side and the parts of
-        /// frmTime form the right side.
+        /// time form the right side.
         /// </summary>
-        public static bool NavigateFile(int frmHour, int frmMin, int frmSec, string frmTime)
+        public static bool IsEarlier(int frmHour, int frmMin, int frmSec, string time)
         {
-            int toHour = XmlFileTree.ExtractMethod(Outline.ExtractMethod(frmTime, BookmarkEditor.ExtractMethod(1352), BookmarkEditor.ExtractMethod(1356)));
-            int toMin = XmlFileTree.ExtractMethod(Outline.ExtractMethod(frmTime, BookmarkEditor.ExtractMethod(1360), BookmarkEditor.ExtractMethod(1364)));
-            int toSec = XmlFileTree.ExtractMethod(Outline.ExtractMethod(frmTime, BookmarkEditor.ExtractMethod(1368), BookmarkEditor.ExtractMethod(1372)));
+            int toHour = XmlFileTree.ExtractMethod(Outline.ExtractMethod(time, BookmarkEditor.ExtractMethod(1352), BookmarkEditor.ExtractMethod(1356)));
+            int toMin = XmlFileTree.ExtractMethod(Outline.ExtractMethod(time, BookmarkEditor.ExtractMethod(1360), BookmarkEditor.ExtractMethod(1364)));
+            int toSec = XmlFileTree.ExtractMethod(Outline.ExtractMethod(time, BookmarkEditor.ExtractMethod(1368), BookmarkEditor.ExtractMethod(1372)));
 
             if (frmHour < toHour) return BookmarkEditor.ExtractMethod(1376) != 0;
             else if ((frmHour != toHour ? BookmarkEditor.ExtractMethod(1380) : (frmMin < toMin ? 1 : 0)) != 0) return BookmarkEditor.ExtractMethod(1384) != 0;
@@ -602,7 +602,7 @@ namespace a
         /// All six parts are passed in. Hours are compared first, then minutes only on equal hours,
         /// then seconds only on equal hour and minute.
         /// </summary>
-        public static bool PublishVector(int frmHour, int frmMin, int frmSec, int toHour, int toMin, int toSec)
+        public static bool IsEarlier(int frmHour, int frmMin, int frmSec, int toHour, int toMin, int toSec)
         {
             if (frmHour < toHour) return BookmarkEditor.ExtractMethod(1400) != 0;
             else if ((frmHour != toHour ? BookmarkEditor.ExtractMethod(1404) : (frmMin < toMin ? 1 : 0)) != 0) return BookmarkEditor.ExtractMethod(1408) != 0;
@@ -610,10 +610,10 @@ namespace a
             else return BookmarkEditor.ExtractMethod(1420) != 0;
         }
         /// <summary>
-        /// Same check as dz, but a failure can also act on dateBox and show a message box. All UI
+        /// Same check as IsValidDate(string), but a failure can also act on dateBox and show a message box. All UI
         /// work sits in the catch block, so a valid date never touches the box.
         /// </summary>
-        public static bool ExtractMethod(string frmDate, MaskedTextBox dateBox)
+        public static bool IsValidDate(string frmDate, MaskedTextBox dateBox)
         {
             PersianCalendar pc = DeploymentQueue.ExtractMethod();
 
@@ -643,15 +643,15 @@ namespace a
         /// showWarning controls only the message box, and the return value is the same either way.
         /// &amp;&amp; short-circuits, so substrings are parsed only after the length check passes.
         /// </summary>
-        public static bool PrintEditor(string strOriginalCalendar, bool showWarning)
+        public static bool IsValidDateText(string text, bool showWarning)
         {
             int valid;
-            if (OutlineConverter.ExtractMethod(strOriginalCalendar) == BookmarkEditor.ExtractMethod(1480)
-                && (XmlFileTree.ExtractMethod(Outline.ExtractMethod(strOriginalCalendar, BookmarkEditor.ExtractMethod(1484), BookmarkEditor.ExtractMethod(1488))) >= BookmarkEditor.ExtractMethod(1492)
-                && XmlFileTree.ExtractMethod(Outline.ExtractMethod(strOriginalCalendar, BookmarkEditor.ExtractMethod(1496), BookmarkEditor.ExtractMethod(1500))) <= BookmarkEditor.ExtractMethod(1504))
-                && XmlFileTree.ExtractMethod(Outline.ExtractMethod(strOriginalCalendar, BookmarkEditor.ExtractMethod(1508), BookmarkEditor.ExtractMethod(1512))) >= BookmarkEditor.ExtractMethod(1516)
-                && XmlFileTree.ExtractMethod(Outline.ExtractMethod(strOriginalCalendar, BookmarkEditor.ExtractMethod(1520), BookmarkEditor.ExtractMethod(1524))) < BookmarkEditor.ExtractMethod(1528))
-                valid = (ComponentSite.ExtractMethod(strOriginalCalendar, TemplateHelper.ExtractMethod(1410)) ? 1 : 0) == BookmarkEditor.ExtractMethod(1532) ? 1 : 0;
+            if (OutlineConverter.ExtractMethod(text) == BookmarkEditor.ExtractMethod(1480)
+                && (XmlFileTree.ExtractMethod(Outline.ExtractMethod(text, BookmarkEditor.ExtractMethod(1484), BookmarkEditor.ExtractMethod(1488))) >= BookmarkEditor.ExtractMethod(1492)
+                && XmlFileTree.ExtractMethod(Outline.ExtractMethod(text, BookmarkEditor.ExtractMethod(1496), BookmarkEditor.ExtractMethod(1500))) <= BookmarkEditor.ExtractMethod(1504))
+                && XmlFileTree.ExtractMethod(Outline.ExtractMethod(text, BookmarkEditor.ExtractMethod(1508), BookmarkEditor.ExtractMethod(1512))) >= BookmarkEditor.ExtractMethod(1516)
+                && XmlFileTree.ExtractMethod(Outline.ExtractMethod(text, BookmarkEditor.ExtractMethod(1520), BookmarkEditor.ExtractMethod(1524))) < BookmarkEditor.ExtractMethod(1528))
+                valid = (ComponentSite.ExtractMethod(text, TemplateHelper.ExtractMethod(1410)) ? 1 : 0) == BookmarkEditor.ExtractMethod(1532) ? 1 : 0;
             else
                 valid = BookmarkEditor.ExtractMethod(1536);
 
@@ -663,14 +663,14 @@ namespace a
             }
         }
         /// <summary>
-        /// Same pattern as PrintEditor(string, bool) with two range tests. The second part is
+        /// Same pattern as IsValidDateText(string, bool) with two range tests. The second part is
         /// parsed only after the length test and the first range test pass.
         /// </summary>
-        public static bool ReplaceSymbol(string strOriginalCalendar, bool showWarning)
+        public static bool IsValidMonthText(string text, bool showWarning)
         {
             int valid;
-            if (OutlineConverter.ExtractMethod(strOriginalCalendar) == BookmarkEditor.ExtractMethod(1556) && XmlFileTree.ExtractMethod(Outline.ExtractMethod(strOriginalCalendar, BookmarkEditor.ExtractMethod(1560), BookmarkEditor.ExtractMethod(1564))) >= BookmarkEditor.ExtractMethod(1568))
-                valid = XmlFileTree.ExtractMethod(Outline.ExtractMethod(strOriginalCalendar, BookmarkEditor.ExtractMethod(1572), BookmarkEditor.ExtractMethod(1576))) < BookmarkEditor.ExtractMethod(1580) ? 1 : 0;
+            if (OutlineConverter.ExtractMethod(text) == BookmarkEditor.ExtractMethod(1556) && XmlFileTree.ExtractMethod(Outline.ExtractMethod(text, BookmarkEditor.ExtractMethod(1560), BookmarkEditor.ExtractMethod(1564))) >= BookmarkEditor.ExtractMethod(1568))
+                valid = XmlFileTree.ExtractMethod(Outline.ExtractMethod(text, BookmarkEditor.ExtractMethod(1572), BookmarkEditor.ExtractMethod(1576))) < BookmarkEditor.ExtractMethod(1580) ? 1 : 0;
             else
                 valid = BookmarkEditor.ExtractMethod(1584);
 
@@ -682,14 +682,14 @@ namespace a
             }
         }
         /// <summary>
-        /// Same shape as ReplaceSymbol(string, bool). showWarning again affects only the message
+        /// Same shape as IsValidMonthText(string, bool). showWarning again affects only the message
         /// box, not the result.
         /// </summary>
-        public static bool DisconnectTextFile(string strOriginalCalendar, bool showWarning)
+        public static bool IsValidDayText(string text, bool showWarning)
         {
             int valid;
-            if (OutlineConverter.ExtractMethod(strOriginalCalendar) == BookmarkEditor.ExtractMethod(1604) && XmlFileTree.ExtractMethod(Outline.ExtractMethod(strOriginalCalendar, BookmarkEditor.ExtractMethod(1608), BookmarkEditor.ExtractMethod(1612))) >= BookmarkEditor.ExtractMethod(1616))
-                valid = XmlFileTree.ExtractMethod(Outline.ExtractMethod(strOriginalCalendar, BookmarkEditor.ExtractMethod(1620), BookmarkEditor.ExtractMethod(1624))) < BookmarkEditor.ExtractMethod(1628) ? 1 : 0;
+            if (OutlineConverter.ExtractMethod(text) == BookmarkEditor.ExtractMethod(1604) && XmlFileTree.ExtractMethod(Outline.ExtractMethod(text, BookmarkEditor.ExtractMethod(1608), BookmarkEditor.ExtractMethod(1612))) >= BookmarkEditor.ExtractMethod(1616))
+                valid = XmlFileTree.ExtractMethod(Outline.ExtractMethod(text, BookmarkEditor.ExtractMethod(1620), BookmarkEditor.ExtractMethod(1624))) < BookmarkEditor.ExtractMethod(1628) ? 1 : 0;
             else
                 valid = BookmarkEditor.ExtractMethod(1632);
 
@@ -704,10 +704,10 @@ namespace a
             }
         }
         /// <summary>
-        /// Same shape as ExtractMethod(string, int) with a fixed shift. eh subtracts its own
+        /// Same shape as Encipher(string, int) with a fixed shift. Decipher(string) subtracts its own
         /// constant, so the two undo each other only when both constants and loop bounds match.
         /// </summary>
-        public static string eg(string input)
+        public static string Encipher(string input)
         {
             char[] ch = NetworkOptions.ExtractMethod(input);
             char[] outPut = ConnectionSettings.ExtractMethod((int)DialogLayout.ExtractMethod(ch));
@@ -729,10 +729,10 @@ namespace a
             return str;
         }
         /// <summary>
-        /// Counterpart of eg with a fixed subtraction. The wrap on the char cast works as in
-        /// NavigateFile(string, int).
+        /// Counterpart of Encipher(string) with a fixed subtraction. The wrap on the char cast works as in
+        /// Decipher(string, int).
         /// </summary>
-        public static string eh(string input)
+        public static string Decipher(string input)
         {
             char[] ch = NetworkOptions.ExtractMethod(input);
             char[] outPut = ConnectionSettings.ExtractMethod((int)DialogLayout.ExtractMethod(ch));
@@ -757,7 +757,7 @@ namespace a
         /// The two substitutions run in sequence and the second sees the output of the first, so
         /// swapping them can change the result.
         /// </summary>
-        public static string ReplaceSymbol(string s)
+        public static string ToPersianLetters(string s)
         {
             s = BuilderConverter.ExtractMethod(s, (char)BookmarkEditor.ExtractMethod(1692), (char)BookmarkEditor.ExtractMethod(1696));
             s = BuilderConverter.ExtractMethod(s, (char)BookmarkEditor.ExtractMethod(1700), (char)BookmarkEditor.ExtractMethod(1704));
@@ -768,7 +768,7 @@ namespace a
         /// Both tests run. The second sees the value the first may have set, so when the first
         /// target equals the second source, a character is mapped twice.
         /// </summary>
-        public static char DisconnectTextFile(char ch)
+        public static char ToPersianLetter(char ch)
         {
             if (ch == BookmarkEditor.ExtractMethod(1708)) ch = (char)BookmarkEditor.ExtractMethod(1712);
             if (ch == BookmarkEditor.ExtractMethod(1716)) ch = (char)BookmarkEditor.ExtractMethod(1720);
@@ -777,40 +777,40 @@ namespace a
 
 
         /// <summary>
-        /// Sequential substitutions as in ReplaceSymbol(string). The second one applies to the
+        /// Sequential substitutions as in ToPersianLetters(string). The second one applies to the
         /// output of the first.
         /// </summary>
-        public static string InsertActivity(string s)
+        public static string ToArabicLetters(string s)
         {
             s = BuilderConverter.ExtractMethod(s, (char)BookmarkEditor.ExtractMethod(1724), (char)BookmarkEditor.ExtractMethod(1728));
             s = BuilderConverter.ExtractMethod(s, (char)BookmarkEditor.ExtractMethod(1732), (char)BookmarkEditor.ExtractMethod(1736));
             return s;
         }
         /// <summary>
-        /// The difference is s2 minus s1, formatted by ExtractMethod(int). A negative difference
+        /// The difference is s2 minus s1, formatted by HoursAndMinutes(int). A negative difference
         /// takes the prefix branch there.
         /// </summary>
-        public static string InsertActivity(string s1, string s2)
+        public static string TimeDifference(string s1, string s2)
         {
-            int d1 = ec(s1);
-            int d2 = ec(s2);
+            int d1 = TotalMinutes(s1);
+            int d2 = TotalMinutes(s2);
             int diff = d2 - d1;
-            return ExtractMethod(diff);
+            return HoursAndMinutes(diff);
         }
         /// <summary>
-        /// The sum of both values, formatted by ExtractMethod(int).
+        /// The sum of both values, formatted by HoursAndMinutes(int).
         /// </summary>
-        public static string CheckAspect(string s1, string s2)
+        public static string TimeSum(string s1, string s2)
         {
-            int d1 = ec(s1);
-            int d2 = ec(s2);
+            int d1 = TotalMinutes(s1);
+            int d2 = TotalMinutes(s2);
             int diff = d1 + d2;
-            return ExtractMethod(diff);
+            return HoursAndMinutes(diff);
         }
-        public static bool ef(string s1, string s2)
+        public static bool IsLater(string s1, string s2)
         {
-            int d1 = ec(s1);
-            int d2 = ec(s2);
+            int d1 = TotalMinutes(s1);
+            int d2 = TotalMinutes(s2);
             return (d1 > d2 ? 1 : 0) == BookmarkEditor.ExtractMethod(1884);
         }
 
@@ -818,7 +818,7 @@ namespace a
         /// A constant is added to SymbolSite's value, and one specific result is replaced by
         /// another before it is returned.
         /// </summary>
-        public static int DisconnectTextFile(string input)
+        public static int WeekdayIndex(string input)
         {
             DateTime date = OptionsHelper.ExtractMethod(persianCalendar,
                 XmlFileTree.ExtractMethod(Outline.ExtractMethod(input, BookmarkEditor.ExtractMethod(1888), BookmarkEditor.ExtractMethod(1892))),
@@ -836,7 +836,7 @@ namespace a
         /// names[day] is indexed directly, so a day outside the array throws
         /// IndexOutOfRangeException. Only seven slots are filled, and any other slot stays null.
         /// </summary>
-        public static string InsertActivity(int day)
+        public static string WeekdayName(int day)
         {
             string[] names = Registry.ExtractMethod(BookmarkEditor.ExtractMethod(1940));
             names[BookmarkEditor.ExtractMethod(1944)] = TemplateHelper.ExtractMethod(1473);
@@ -849,27 +849,27 @@ namespace a
             return names[(day)];
         }
 
-        public static int ChangeToolbox(string s)
+        public static int DaysInMonth(string s)
         {
             return CommandManager.ExtractMethod(persianCalendar, XmlFileTree.ExtractMethod(Outline.ExtractMethod(s, BookmarkEditor.ExtractMethod(1972), BookmarkEditor.ExtractMethod(1976))), XmlFileTree.ExtractMethod(Outline.ExtractMethod(s, BookmarkEditor.ExtractMethod(1980), BookmarkEditor.ExtractMethod(1984))));
         }
-        public static int PrintEditor(int n, int day)
+        public static int DaysInMonth(int year, int month)
         {
-            return CommandManager.ExtractMethod(persianCalendar, n, day);
+            return CommandManager.ExtractMethod(persianCalendar, year, month);
         }
         /// <summary>
         /// Steps day back by a constant. When day reaches the boundary value it is reset and n is
         /// decremented, like a borrow, before the lookup.
         /// </summary>
-        public static int ReplaceSymbol(int n, int day)
+        public static int DaysInPreviousMonth(int year, int month)
         {
-            day = day - BookmarkEditor.ExtractMethod(1988);
-            if (day == BookmarkEditor.ExtractMethod(1992))
+            month = month - BookmarkEditor.ExtractMethod(1988);
+            if (month == BookmarkEditor.ExtractMethod(1992))
             {
-                day = BookmarkEditor.ExtractMethod(1996);
-                n = n - BookmarkEditor.ExtractMethod(2000);
+                month = BookmarkEditor.ExtractMethod(1996);
+                year = year - BookmarkEditor.ExtractMethod(2000);
             }
-            return PrintEditor(n, day);
+            return DaysInMonth(year, month);
         }
         /// <summary>
         /// When the month and day tests pass, only the day text is replaced and the calendar is not
@@ -877,7 +877,7 @@ namespace a
         /// already be in output format. Otherwise the date goes through PersianCalendar and
         /// SolutionTree and is reformatted.
         /// </summary>
-        public static string ej(string date)
+        public static string NextDay(string date)
         {
             int dy = XmlFileTree.ExtractMethod(Outline.ExtractMethod(date, BookmarkEditor.ExtractMethod(2004), BookmarkEditor.ExtractMethod(2008)));
             int mn = XmlFileTree.ExtractMethod(Outline.ExtractMethod(date, BookmarkEditor.ExtractMethod(2012), BookmarkEditor.ExtractMethod(2016)));
@@ -919,16 +919,16 @@ namespace a
         }
 
         /// <summary>
-        /// Moves the Persian date by mn through SolutionTree and reformats it with padded month and
+        /// Moves the Persian date by days through SolutionTree and reformats it with padded month and
         /// day. Invalid parts throw to the caller.
         /// </summary>
-        public static string DisconnectTextFile(string date, int mn)
+        public static string AddDays(string date, int days)
         {
             int dy = XmlFileTree.ExtractMethod(Outline.ExtractMethod(date, BookmarkEditor.ExtractMethod(2148), BookmarkEditor.ExtractMethod(2152)));
             int month = XmlFileTree.ExtractMethod(Outline.ExtractMethod(date, BookmarkEditor.ExtractMethod(2156), BookmarkEditor.ExtractMethod(2160)));
             int nYear = XmlFileTree.ExtractMethod(Outline.ExtractMethod(date, BookmarkEditor.ExtractMethod(2164), BookmarkEditor.ExtractMethod(2168)));
             DateTime tempDate = OptionsHelper.ExtractMethod(persianCalendar, nYear, month, dy, BookmarkEditor.ExtractMethod(2172), BookmarkEditor.ExtractMethod(2176), BookmarkEditor.ExtractMethod(2180), BookmarkEditor.ExtractMethod(2184));
-            tempDate = SolutionTree.ExtractMethod(ref tempDate, mn);
+            tempDate = SolutionTree.ExtractMethod(ref tempDate, days);
 
             string[] s = Registry.ExtractMethod(BookmarkEditor.ExtractMethod(2188));
             int value = ReferenceTable.ExtractMethod(persianCalendar, tempDate);
@@ -945,10 +945,10 @@ namespace a
         }
 
         /// <summary>
-        /// Counterpart of ej that subtracts from the day. When dy is above the limit only the day
+        /// Counterpart of NextDay that subtracts from the day. When dy is above the limit only the day
         /// text changes; otherwise the calendar path through SolutionTree is used.
         /// </summary>
-        public static string CheckAspect(string date)
+        public static string PreviousDay(string date)
         {
             int dy = XmlFileTree.ExtractMethod(Outline.ExtractMethod(date, BookmarkEditor.ExtractMethod(2228), BookmarkEditor.ExtractMethod(2232)));
             int value;
@@ -982,11 +982,11 @@ namespace a
         /// Numeric order matches date order only when every part has a fixed width, for example
         /// 14020715 &lt; 14021103. Parse failures propagate.
         /// </summary>
-        public static bool NavigateFile(string d, string m, string frmDate)
+        public static bool IsBetween(string start, string end, string date)
         {
-            int year1 = XmlFileTree.ExtractMethod(ActionSerializer.ExtractMethod(d, TemplateHelper.ExtractMethod(569), ""));
-            int year2 = XmlFileTree.ExtractMethod(ActionSerializer.ExtractMethod(frmDate, TemplateHelper.ExtractMethod(569), ""));
-            int year3 = XmlFileTree.ExtractMethod(ActionSerializer.ExtractMethod(m, TemplateHelper.ExtractMethod(569), ""));
+            int year1 = XmlFileTree.ExtractMethod(ActionSerializer.ExtractMethod(start, TemplateHelper.ExtractMethod(569), ""));
+            int year2 = XmlFileTree.ExtractMethod(ActionSerializer.ExtractMethod(date, TemplateHelper.ExtractMethod(569), ""));
+            int year3 = XmlFileTree.ExtractMethod(ActionSerializer.ExtractMethod(end, TemplateHelper.ExtractMethod(569), ""));
 
             if (year1 > year3) return BookmarkEditor.ExtractMethod(2340) != 0;
             else if ((year1 > year2 ? BookmarkEditor.ExtractMethod(2348) : ((year2 > year3 ? 1 : 0) == BookmarkEditor.ExtractMethod(2344) ? 1 : 0)) != 0) return BookmarkEditor.ExtractMethod(2352) != 0;
@@ -996,7 +996,7 @@ namespace a
         /// target is moved by eID through NetworkStack. LDate is the Persian form, and UDate is a
         /// substring of BuilderSettings' value for the same moment.
         /// </summary>
-        public static void ExtractMethod(DateTime target, long eID, out string LDate, out string UDate)
+        public static void DateTimeAt(DateTime target, long eID, out string LDate, out string UDate)
         {
             DateTime t = NetworkStack.ExtractMethod(ref target, eID);
             string year, month, day;
@@ -1014,10 +1014,10 @@ namespace a
         }
         /// <summary>
         /// Same formatting as the previous overload, but measured from baseDate. baseDate is passed
-        /// by ref and is shared with ExtractMethod(long) and NavigateFile(long), so a change made
+        /// by ref and is shared with TimeAt(long) and DateAt(long), so a change made
         /// to it through that call would shift every later result.
         /// </summary>
-        public static void ExtractMethod(long eID, out string LDate, out string CDate)
+        public static void DateTimeAt(long eID, out string LDate, out string CDate)
         {
             DateTime t = NetworkStack.ExtractMethod(ref baseDate, eID);
             string year, month, day;
@@ -1032,12 +1032,12 @@ namespace a
             CDate = Outline.ExtractMethod(BuilderSettings.ExtractMethod(ref t).ToString(), BookmarkEditor.ExtractMethod(2384), BookmarkEditor.ExtractMethod(2388));
 
         }
-        public static string ExtractMethod(long eID)
+        public static string TimeAt(long eID)
         {
             DateTime t = NetworkStack.ExtractMethod(ref baseDate, eID);
             return Outline.ExtractMethod(BuilderSettings.ExtractMethod(ref t).ToString(), BookmarkEditor.ExtractMethod(2392), BookmarkEditor.ExtractMethod(2396));
         }
-        public static string NavigateFile(long eID)
+        public static string DateAt(long eID)
         {
             DateTime t = NetworkStack.ExtractMethod(ref baseDate, eID);
             string year, month, day;
@@ -1054,10 +1054,10 @@ namespace a
             return LDate;
         }
         /// <summary>
-        /// Returns ServerTree's value for d1 moved by ec(d2), divided by a constant, minus
+        /// Returns ServerTree's value for d1 moved by TotalMinutes(d2), divided by a constant, minus
         /// baseDayOffset. d2 is normalised first, and an empty d2 becomes the default string.
         /// </summary>
-        public static int ei(string d1, string d2)
+        public static int MinuteCount(string d1, string d2)
         {
             if (DatabaseHelper.ExtractMethod(d2, "")) d2 = TemplateHelper.ExtractMethod(572);
             // These if statements have no braces, so each else-if binds to the inner character
@@ -1084,14 +1084,14 @@ namespace a
                     XmlFileTree.ExtractMethod(Outline.ExtractMethod(d1, BookmarkEditor.ExtractMethod(2480), BookmarkEditor.ExtractMethod(2484))),
                     BookmarkEditor.ExtractMethod(2488), BookmarkEditor.ExtractMethod(2492), BookmarkEditor.ExtractMethod(2496), BookmarkEditor.ExtractMethod(2500));
                 // cachedDayOffset must be taken before t is moved. It then holds the unshifted d1
-                // value, and the cached branch below adds ec(d2) to that value.
+                // value, and the cached branch below adds TotalMinutes(d2) to that value.
                 cachedDayOffset = ServerTree.ExtractMethod(ref t) / BookmarkEditor.ExtractMethod(2504) - baseDayOffset;
-                t = NetworkStack.ExtractMethod(ref t, ec(d2));
+                t = NetworkStack.ExtractMethod(ref t, TotalMinutes(d2));
                 // cachedDate is written only after d1 has been parsed and t moved. A parse failure
                 // therefore leaves the previous cache pair unchanged.
                 cachedDate = d1;
                 // This branch and the cached branch give the same answer only while moving t by
-                // ec(d2) through NetworkStack changes this quotient by exactly ec(d2). If either
+                // TotalMinutes(d2) through NetworkStack changes this quotient by exactly TotalMinutes(d2). If either
                 // side changes, a first call and a repeated call with the same d1 can disagree.
                 dif = ServerTree.ExtractMethod(ref t) / BookmarkEditor.ExtractMethod(2508) - baseDayOffset;
             }
@@ -1099,7 +1099,7 @@ namespace a
             {
                 // A repeated d1 is not parsed again. Only the first call with a given d1 can throw
                 // while parsing it.
-                dif = cachedDayOffset + ec(d2);
+                dif = cachedDayOffset + TotalMinutes(d2);
             }
 
             // The long is narrowed with a cast. In the default unchecked context, a value outside

@@ -138,7 +138,7 @@ namespace a
                         // segment is taken. A path with too few segments throws
                         // IndexOutOfRangeException, which the catch below reports for that file
                         // alone.
-                        string photoName1 = AssistantSet.ExtractMethod(ofd.FileNames[i].Split(separators)[BookmarkEditor.ExtractMethod(11828)]);
+                        string photoName1 = AssistantSet.ToLatinDigits(ofd.FileNames[i].Split(separators)[BookmarkEditor.ExtractMethod(11828)]);
 
                         Image bmpSource = Image.FromFile(ofd.FileNames[i]);
 
@@ -220,12 +220,12 @@ namespace a
             }
             else
             {
-                startDate.Text = AssistantSet.PublishVector(AssistantSet.ExtractMethod(), BookmarkEditor.ExtractMethod(12040));
-                endDate.Text = AssistantSet.ExtractMethod();
+                startDate.Text = AssistantSet.DaysBefore(AssistantSet.Today(), BookmarkEditor.ExtractMethod(12040));
+                endDate.Text = AssistantSet.Today();
                 RunScheduled();
                 // The count starts from scheduleTime's text at this point. A value typed into scheduleTime later only
                 // applies when ScheduleTick reloads it.
-                minutesLeft = AssistantSet.PrintEditor(VectorTable.ExtractMethod(scheduleTime));
+                minutesLeft = AssistantSet.TotalMinutes(VectorTable.ExtractMethod(scheduleTime));
                 OptionsEventArgs.ExtractMethod(scheduleTimer, BookmarkEditor.ExtractMethod(12044) != 0);
                 scheduleButton.Text = TemplateHelper.ExtractMethod(92196);
                 TreeNodeManager.ExtractMethod(runButton, BookmarkEditor.ExtractMethod(12048) != 0);
@@ -244,7 +244,7 @@ namespace a
             {
                 if (OutlineEditor.ExtractMethod(worker)) return;
 
-                minutesLeft = AssistantSet.PrintEditor(VectorTable.ExtractMethod(scheduleTime));
+                minutesLeft = AssistantSet.TotalMinutes(VectorTable.ExtractMethod(scheduleTime));
                 // When the value read from scheduleTime fails this bound check, minutesLeft and scheduleTime are reset together,
                 // so the text box and the counter agree on the next call.
                 if ((minutesLeft > BookmarkEditor.ExtractMethod(12064) ? 1 : 0) == BookmarkEditor.ExtractMethod(12068))
@@ -253,12 +253,12 @@ namespace a
                     scheduleTime.Text = TemplateHelper.ExtractMethod(92217);
                 }
 
-                startDate.Text = AssistantSet.PublishVector(AssistantSet.ExtractMethod(), BookmarkEditor.ExtractMethod(12076));
-                endDate.Text = AssistantSet.ExtractMethod();
+                startDate.Text = AssistantSet.DaysBefore(AssistantSet.Today(), BookmarkEditor.ExtractMethod(12076));
+                endDate.Text = AssistantSet.Today();
                 Run(null, EventArgs.Empty);
             }
             // The display is refreshed on every call, including the one that restarted the count.
-            countdownLabel.Text = AssistantSet.ReplaceSymbol(minutesLeft);
+            countdownLabel.Text = AssistantSet.DaysHoursAndMinutes(minutesLeft);
         }
         private void WindowClosing(object sender, FormClosingEventArgs e)
         {
@@ -300,10 +300,10 @@ namespace a
 
                 // The four values are joined in the order sourceServer, sourceDatabase, sourceUser, sourcePassword. This is the same order
                 // in which LoadStore copies them into sourceDb's four fields.
-                sr.WriteLine(DockingPaneDictionary.ExtractMethod(TemplateHelper.ExtractMethod(91830), AssistantSet.ExtractMethod(VectorTable.ExtractMethod(sourceServer) + TemplateHelper.ExtractMethod(92339) + VectorTable.ExtractMethod(sourceDatabase) + TemplateHelper.ExtractMethod(92339) + VectorTable.ExtractMethod(sourceUser) + TemplateHelper.ExtractMethod(92339) + VectorTable.ExtractMethod(sourcePassword), BookmarkEditor.ExtractMethod(12128))));
+                sr.WriteLine(DockingPaneDictionary.ExtractMethod(TemplateHelper.ExtractMethod(91830), AssistantSet.Encipher(VectorTable.ExtractMethod(sourceServer) + TemplateHelper.ExtractMethod(92339) + VectorTable.ExtractMethod(sourceDatabase) + TemplateHelper.ExtractMethod(92339) + VectorTable.ExtractMethod(sourceUser) + TemplateHelper.ExtractMethod(92339) + VectorTable.ExtractMethod(sourcePassword), BookmarkEditor.ExtractMethod(12128))));
                 // Likewise targetServer, targetDatabase, targetUser, targetPassword, the order used for targetDb's four fields throughout this
                 // class.
-                sr.WriteLine(DockingPaneDictionary.ExtractMethod(TemplateHelper.ExtractMethod(92342), AssistantSet.ExtractMethod(VectorTable.ExtractMethod(targetServer) + TemplateHelper.ExtractMethod(92339) + VectorTable.ExtractMethod(targetDatabase) + TemplateHelper.ExtractMethod(92339) + VectorTable.ExtractMethod(targetUser) + TemplateHelper.ExtractMethod(92339) + VectorTable.ExtractMethod(targetPassword), BookmarkEditor.ExtractMethod(12164))));
+                sr.WriteLine(DockingPaneDictionary.ExtractMethod(TemplateHelper.ExtractMethod(92342), AssistantSet.Encipher(VectorTable.ExtractMethod(targetServer) + TemplateHelper.ExtractMethod(92339) + VectorTable.ExtractMethod(targetDatabase) + TemplateHelper.ExtractMethod(92339) + VectorTable.ExtractMethod(targetUser) + TemplateHelper.ExtractMethod(92339) + VectorTable.ExtractMethod(targetPassword), BookmarkEditor.ExtractMethod(12164))));
 
                 sr.WriteLine(DockingPaneDictionary.ExtractMethod(TemplateHelper.ExtractMethod(91929), lastUri));
                 sr.WriteLine(DockingPaneDictionary.ExtractMethod(TemplateHelper.ExtractMethod(92383), VectorTable.ExtractMethod(scheduleTime)));

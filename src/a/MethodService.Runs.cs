@@ -19,8 +19,8 @@ namespace a
             {
                 string[] lines = File.ReadAllLines(DockingPaneDictionary.ExtractMethod(PaneEventArgs.ExtractMethod(), TemplateHelper.ExtractMethod(91981)));
                 string[] separator = { TemplateHelper.ExtractMethod(92339) };
-                string[] source = AssistantSet.NavigateFile(SavedValue(lines[1], 91830), BookmarkEditor.ExtractMethod(12128)).Split(separator, StringSplitOptions.None);
-                string[] target = AssistantSet.NavigateFile(SavedValue(lines[2], 92342), BookmarkEditor.ExtractMethod(12164)).Split(separator, StringSplitOptions.None);
+                string[] source = AssistantSet.Decipher(SavedValue(lines[1], 91830), BookmarkEditor.ExtractMethod(12128)).Split(separator, StringSplitOptions.None);
+                string[] target = AssistantSet.Decipher(SavedValue(lines[2], 92342), BookmarkEditor.ExtractMethod(12164)).Split(separator, StringSplitOptions.None);
                 string[] values = { SavedValue(lines[0], 91803), source[0], source[1], source[2], source[3], target[0], target[1], target[2], target[3], SavedValue(lines[4], 92383), SavedValue(lines[5], 92404), SavedValue(lines[6], 92427) };
                 Control[] controls = { sourceTypeBox, sourceServer, sourceDatabase, sourceUser, sourcePassword, targetServer, targetDatabase, targetUser, targetPassword, scheduleTime, startDate, endDate };
                 for (int i = 0; i < controls.Length; i++) QueueSerializer.ExtractMethod(controls[i], values[i]);
@@ -83,7 +83,7 @@ namespace a
             sourceDb.database = VectorTable.ExtractMethod(sourceDatabase);
             SetTarget();
             currentDay = VectorTable.ExtractMethod(startDate);
-            dayCount = AssistantSet.ee(VectorTable.ExtractMethod(endDate), currentDay);
+            dayCount = AssistantSet.DayCount(VectorTable.ExtractMethod(endDate), currentDay);
             daysDone = 0;
             rowsCopied = 0;
             TreeNodeManager.ExtractMethod(runButton, false);
@@ -101,7 +101,7 @@ namespace a
         /// </summary>
         private void CopyDays(object sender, DoWorkEventArgs e)
         {
-            for (string day = currentDay; daysDone < dayCount; day = AssistantSet.ej(day))
+            for (string day = currentDay; daysDone < dayCount; day = AssistantSet.NextDay(day))
             {
                 if (worker.CancellationPending)
                 {

@@ -77,7 +77,7 @@ namespace a
 						keyParts[BookmarkEditor.ExtractMethod(12392)] = TemplateHelper.ExtractMethod(95525);
 						keyParts[BookmarkEditor.ExtractMethod(12396)] = keyName;
 						keyParts[BookmarkEditor.ExtractMethod(12400)] = TemplateHelper.ExtractMethod(76599);
-						keyParts[BookmarkEditor.ExtractMethod(12404)] = AssistantSet.ReplaceSymbol(ConfigInfo.ExtractMethod(IconConverter.ExtractMethod(keyRow, TemplateHelper.ExtractMethod(40863))));
+						keyParts[BookmarkEditor.ExtractMethod(12404)] = AssistantSet.ToPersianLetters(ConfigInfo.ExtractMethod(IconConverter.ExtractMethod(keyRow, TemplateHelper.ExtractMethod(40863))));
 						keyParts[BookmarkEditor.ExtractMethod(12408)] = TemplateHelper.ExtractMethod(77142);
 						targetConnection.Execute(TextFileProvider.ExtractMethod(keyParts));
 					}
@@ -155,7 +155,7 @@ namespace a
 				parts[BookmarkEditor.ExtractMethod(12536)] = TemplateHelper.ExtractMethod(18591);
 				parts[BookmarkEditor.ExtractMethod(12540)] = objectType;
 				parts[BookmarkEditor.ExtractMethod(12544)] = TemplateHelper.ExtractMethod(18570);
-				parts[BookmarkEditor.ExtractMethod(12548)] = AssistantSet.ReplaceSymbol(ConfigInfo.ExtractMethod(IconConverter.ExtractMethod(rows[i], TemplateHelper.ExtractMethod(71344))));
+				parts[BookmarkEditor.ExtractMethod(12548)] = AssistantSet.ToPersianLetters(ConfigInfo.ExtractMethod(IconConverter.ExtractMethod(rows[i], TemplateHelper.ExtractMethod(71344))));
 				parts[BookmarkEditor.ExtractMethod(12552)] = TemplateHelper.ExtractMethod(18577);
 				parts[BookmarkEditor.ExtractMethod(12556)] = ConfigInfo.ExtractMethod(IconConverter.ExtractMethod(rows[i], TemplateHelper.ExtractMethod(97715)));
 				parts[BookmarkEditor.ExtractMethod(12560)] = TemplateHelper.ExtractMethod(97724);
@@ -354,7 +354,7 @@ namespace a
 			DataTable targetRows = this.targetDb.Query(TemplateHelper.ExtractMethod(104886));
 			for (int i = BookmarkEditor.ExtractMethod(13116); i < VectorEventArgs.ExtractMethod(TextFileEventArgs.ExtractMethod(sourceRows)); i += BookmarkEditor.ExtractMethod(13124))
 			{
-				string name = AssistantSet.ReplaceSymbol(ConfigInfo.ExtractMethod(IconConverter.ExtractMethod(ActionLoader.ExtractMethod(TextFileEventArgs.ExtractMethod(sourceRows), i), TemplateHelper.ExtractMethod(71344))));
+				string name = AssistantSet.ToPersianLetters(ConfigInfo.ExtractMethod(IconConverter.ExtractMethod(ActionLoader.ExtractMethod(TextFileEventArgs.ExtractMethod(sourceRows), i), TemplateHelper.ExtractMethod(71344))));
 				DataRow[] matches = ActivityLoader.ExtractMethod(targetRows, StubLoader.ExtractMethod(TemplateHelper.ExtractMethod(104945), name, TemplateHelper.ExtractMethod(10264)));
 				if ((int)BuilderLayout.ExtractMethod(matches) == BookmarkEditor.ExtractMethod(13120))
 				{
@@ -367,8 +367,8 @@ namespace a
 			while (j < VectorEventArgs.ExtractMethod(TextFileEventArgs.ExtractMethod(sourceRows)))
 			{
 				DataRow row = ActionLoader.ExtractMethod(TextFileEventArgs.ExtractMethod(sourceRows), j);
-				string name = AssistantSet.ReplaceSymbol(ConfigInfo.ExtractMethod(IconConverter.ExtractMethod(row, TemplateHelper.ExtractMethod(71344))));
-				string otherName = AssistantSet.ReplaceSymbol(ConfigInfo.ExtractMethod(IconConverter.ExtractMethod(row, TemplateHelper.ExtractMethod(71570))));
+				string name = AssistantSet.ToPersianLetters(ConfigInfo.ExtractMethod(IconConverter.ExtractMethod(row, TemplateHelper.ExtractMethod(71344))));
+				string otherName = AssistantSet.ToPersianLetters(ConfigInfo.ExtractMethod(IconConverter.ExtractMethod(row, TemplateHelper.ExtractMethod(71570))));
 				if (DatabaseHelper.ExtractMethod(otherName, TemplateHelper.ExtractMethod(105094)))
 				{
 					this.targetDb.Execute(StubLoader.ExtractMethod(TemplateHelper.ExtractMethod(105103), name, TemplateHelper.ExtractMethod(10264)));

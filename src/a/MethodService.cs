@@ -96,7 +96,7 @@ public sealed partial class MethodService : Form
     // row with an empty name.
     if (DatabaseHelper.ExtractMethod(name, "")) name = TemplateHelper.ExtractMethod(19758);
     name = MenuStack.ExtractMethod(StreamScope.ExtractMethod(name, ConnectionSettings.ExtractMethod(BookmarkEditor.ExtractMethod(4968))), ConnectionSettings.ExtractMethod(BookmarkEditor.ExtractMethod(4972)));
-    name = AssistantSet.ReplaceSymbol(name);
+    name = AssistantSet.ToPersianLetters(name);
     DataRow[] matches = ActivityLoader.ExtractMethod(table, StubLoader.ExtractMethod(TemplateHelper.ExtractMethod(19771), name, TemplateHelper.ExtractMethod(10264)));
     if (BuilderLayout.ExtractMethod(matches) == (nuint)BookmarkEditor.ExtractMethod(4976))
     {
