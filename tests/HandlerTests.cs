@@ -102,7 +102,7 @@ public class HandlerTests
     }
 
     [Theory]
-    [InlineData("replaceStreamButton")]
+    [InlineData("copyObjectsButton")]
     [InlineData("processProjectButton")]
     public void SourceConnectionIsClosedWhenTheTargetFails(string button)
     {

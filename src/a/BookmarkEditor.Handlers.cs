@@ -55,7 +55,7 @@ namespace a
             // MoveRecordFiles: key before '_', two digits after it, record number padded to 6 with '0'
             12280, 1,  12284, 0,  12288, 95,  12292, 0,  12296, 1,  12300, 0,  12304, 95,  12308, 1,  12312, 0,  12316, 2,
             12320, 0,  12340, 0,  12344, 6,  12348, 48,  12364, 1,  12368, 1,
-            // RunReplacing: flag; ReplaceStream: opened, each key and view, 1-based progress, five and eight parts
+            // RunReplacing: flag; CopyObjects: opened, each key and view, 1-based progress, five and eight parts
             12372, 1,  12376, 0,  12380, 0,  12384, 0,  12388, 5,  12392, 0,  12396, 1,  12400, 2,  12404, 3,  12408, 4,
             12412, 4,  12416, 0,  12420, 1,  12424, 1,  12428, 2,  12432, 3,  12436, 1,  12440, 0,  12444, 4,  12448, 0,
             12452, 1,  12456, 1,  12460, 2,  12464, 3,  12468, 0,  12472, 8,  12476, 0,  12480, 1,  12484, 2,  12488, 3,

@@ -198,7 +198,7 @@ namespace a
             15728, 4,  15732, 26,  15736, 3,  15740, 948,  15744, 428,  15748, 3,
             // InitializeComponent, processProjectButton: button
             15752, 20,  15756, 20,  15760, 240,  15764, 32,  15768, 0,  15772, 1,
-            // InitializeComponent, replaceStreamButton: button
+            // InitializeComponent, copyObjectsButton: button
             15776, 20,  15780, 60,  15784, 240,  15788, 32,  15792, 1,  15796, 1,
             // InitializeComponent, closeProcessButton: button
             15800, 20,  15804, 100,  15808, 240,  15812, 32,  15816, 2,  15820, 1,
@@ -206,7 +206,7 @@ namespace a
             15824, 20,  15828, 140,  15832, 240,  15836, 32,  15840, 3,  15844, 1,
             // InitializeComponent, moveRecordFilesButton: button
             15848, 20,  15852, 180,  15856, 240,  15860, 32,  15864, 4,  15868, 1,
-            // InitializeComponent, replaceStreamProgress: progress label
+            // InitializeComponent, copyObjectsProgress: progress label
             15872, 20,  15876, 228,  15880, 4,  15884, 0,  15888, 4,  15892, 0,  15896, 600,  15900, 20,
             15904, 5,
             // InitializeComponent, scheduleTimer: countdown timer, one tick a minute

@@ -118,11 +118,11 @@ namespace a
             loadStoreButton = ConditionSerializer.ExtractMethod();
             transferPage = ActivatorEventArgs.ExtractMethod();
             processProjectButton = ConditionSerializer.ExtractMethod();
-            replaceStreamButton = ConditionSerializer.ExtractMethod();
+            copyObjectsButton = ConditionSerializer.ExtractMethod();
             closeProcessButton = ConditionSerializer.ExtractMethod();
             disposePluginButton = ConditionSerializer.ExtractMethod();
             moveRecordFilesButton = ConditionSerializer.ExtractMethod();
-            replaceStreamProgress = StreamQueue.ExtractMethod();
+            copyObjectsProgress = StreamQueue.ExtractMethod();
             scheduleTimer = FileOptions.ExtractMethod(components);
             saveSettingsButton = ConditionSerializer.ExtractMethod();
             runAtStartup = ConditionManager.ExtractMethod();
@@ -939,16 +939,16 @@ namespace a
             OutlineStream.ExtractMethod(loadStoreButton, BookmarkEditor.ExtractMethod(15720) != 0);
             ControlManager.ExtractMethod(loadStoreButton, BookmarkEditor.ExtractMethod(15724) != 0);
             ContextOptions.ExtractMethod(loadStoreButton, new System.EventHandler(LoadStore));
-            // transferPage holds six children: processProjectButton, replaceStreamButton, closeProcessButton, disposePluginButton, moveRecordFilesButton
-            // and replaceStreamProgress. Through PaneTable it gets the same RegistryEventArgs value as the form; grid
+            // transferPage holds six children: processProjectButton, copyObjectsButton, closeProcessButton, disposePluginButton, moveRecordFilesButton
+            // and copyObjectsProgress. Through PaneTable it gets the same RegistryEventArgs value as the form; grid
             // gets that value through StreamTable.
             PaneTable.ExtractMethod(transferPage, RegistryEventArgs.ExtractMethod());
             ConfigLayout.ExtractMethod(NodeHelper.NavigateFile(transferPage), processProjectButton);
-            ConfigLayout.ExtractMethod(NodeHelper.NavigateFile(transferPage), replaceStreamButton);
+            ConfigLayout.ExtractMethod(NodeHelper.NavigateFile(transferPage), copyObjectsButton);
             ConfigLayout.ExtractMethod(NodeHelper.NavigateFile(transferPage), closeProcessButton);
             ConfigLayout.ExtractMethod(NodeHelper.NavigateFile(transferPage), disposePluginButton);
             ConfigLayout.ExtractMethod(NodeHelper.NavigateFile(transferPage), moveRecordFilesButton);
-            ConfigLayout.ExtractMethod(NodeHelper.NavigateFile(transferPage), replaceStreamProgress);
+            ConfigLayout.ExtractMethod(NodeHelper.NavigateFile(transferPage), copyObjectsProgress);
             DeviceLayout.ExtractMethod(transferPage, new System.Drawing.Point(BookmarkEditor.ExtractMethod(15728), BookmarkEditor.ExtractMethod(15732)));
             PartitionService.NavigateFile(transferPage, TemplateHelper.ExtractMethod(113978));
             ToolbarAttribute.ExtractMethod(transferPage, new System.Windows.Forms.Padding(BookmarkEditor.ExtractMethod(15736)));
@@ -962,13 +962,13 @@ namespace a
             QueueSerializer.ExtractMethod(processProjectButton, TemplateHelper.ExtractMethod(114059));
             OutlineStream.ExtractMethod(processProjectButton, BookmarkEditor.ExtractMethod(15772) != 0);
             ContextOptions.ExtractMethod(processProjectButton, new System.EventHandler(ProcessProject));
-            StoreSettings.ExtractMethod(replaceStreamButton, new System.Drawing.Point(BookmarkEditor.ExtractMethod(15776), BookmarkEditor.ExtractMethod(15780)));
-            PartitionService.NavigateFile(replaceStreamButton, TemplateHelper.ExtractMethod(114104));
-            StubProvider.ExtractMethod(replaceStreamButton, new System.Drawing.Size(BookmarkEditor.ExtractMethod(15784), BookmarkEditor.ExtractMethod(15788)));
-            ToolboxLoader.ExtractMethod(replaceStreamButton, BookmarkEditor.ExtractMethod(15792));
-            QueueSerializer.ExtractMethod(replaceStreamButton, TemplateHelper.ExtractMethod(114141));
-            OutlineStream.ExtractMethod(replaceStreamButton, BookmarkEditor.ExtractMethod(15796) != 0);
-            ContextOptions.ExtractMethod(replaceStreamButton, new System.EventHandler(ReplaceStream));
+            StoreSettings.ExtractMethod(copyObjectsButton, new System.Drawing.Point(BookmarkEditor.ExtractMethod(15776), BookmarkEditor.ExtractMethod(15780)));
+            PartitionService.NavigateFile(copyObjectsButton, TemplateHelper.ExtractMethod(114104));
+            StubProvider.ExtractMethod(copyObjectsButton, new System.Drawing.Size(BookmarkEditor.ExtractMethod(15784), BookmarkEditor.ExtractMethod(15788)));
+            ToolboxLoader.ExtractMethod(copyObjectsButton, BookmarkEditor.ExtractMethod(15792));
+            QueueSerializer.ExtractMethod(copyObjectsButton, TemplateHelper.ExtractMethod(114141));
+            OutlineStream.ExtractMethod(copyObjectsButton, BookmarkEditor.ExtractMethod(15796) != 0);
+            ContextOptions.ExtractMethod(copyObjectsButton, new System.EventHandler(CopyObjects));
             StoreSettings.ExtractMethod(closeProcessButton, new System.Drawing.Point(BookmarkEditor.ExtractMethod(15800), BookmarkEditor.ExtractMethod(15804)));
             PartitionService.NavigateFile(closeProcessButton, TemplateHelper.ExtractMethod(114168));
             StubProvider.ExtractMethod(closeProcessButton, new System.Drawing.Size(BookmarkEditor.ExtractMethod(15808), BookmarkEditor.ExtractMethod(15812)));
@@ -990,13 +990,13 @@ namespace a
             QueueSerializer.ExtractMethod(moveRecordFilesButton, TemplateHelper.ExtractMethod(114327));
             OutlineStream.ExtractMethod(moveRecordFilesButton, BookmarkEditor.ExtractMethod(15868) != 0);
             ContextOptions.ExtractMethod(moveRecordFilesButton, new System.EventHandler(MoveRecordFiles));
-            StoreSettings.ExtractMethod(replaceStreamProgress, new System.Drawing.Point(BookmarkEditor.ExtractMethod(15872), BookmarkEditor.ExtractMethod(15876)));
-            DirectoryTree.ExtractMethod(replaceStreamProgress, new System.Windows.Forms.Padding(BookmarkEditor.ExtractMethod(15880), BookmarkEditor.ExtractMethod(15884), BookmarkEditor.ExtractMethod(15888), BookmarkEditor.ExtractMethod(15892)));
-            PartitionService.NavigateFile(replaceStreamProgress, TemplateHelper.ExtractMethod(114384));
-            StubProvider.ExtractMethod(replaceStreamProgress, new System.Drawing.Size(BookmarkEditor.ExtractMethod(15896), BookmarkEditor.ExtractMethod(15900)));
-            ToolboxLoader.ExtractMethod(replaceStreamProgress, BookmarkEditor.ExtractMethod(15904));
-            // replaceStreamProgress shares key 113873 with loadStoreProgress.
-            QueueSerializer.ExtractMethod(replaceStreamProgress, TemplateHelper.ExtractMethod(113873));
+            StoreSettings.ExtractMethod(copyObjectsProgress, new System.Drawing.Point(BookmarkEditor.ExtractMethod(15872), BookmarkEditor.ExtractMethod(15876)));
+            DirectoryTree.ExtractMethod(copyObjectsProgress, new System.Windows.Forms.Padding(BookmarkEditor.ExtractMethod(15880), BookmarkEditor.ExtractMethod(15884), BookmarkEditor.ExtractMethod(15888), BookmarkEditor.ExtractMethod(15892)));
+            PartitionService.NavigateFile(copyObjectsProgress, TemplateHelper.ExtractMethod(114384));
+            StubProvider.ExtractMethod(copyObjectsProgress, new System.Drawing.Size(BookmarkEditor.ExtractMethod(15896), BookmarkEditor.ExtractMethod(15900)));
+            ToolboxLoader.ExtractMethod(copyObjectsProgress, BookmarkEditor.ExtractMethod(15904));
+            // copyObjectsProgress shares key 113873 with loadStoreProgress.
+            QueueSerializer.ExtractMethod(copyObjectsProgress, TemplateHelper.ExtractMethod(113873));
             // Only scheduleTimer gets an integer through PcitureSettings, and it is set before scheduleTimer's handler
             // is attached.
             PcitureSettings.ExtractMethod(scheduleTimer, BookmarkEditor.ExtractMethod(15908));

@@ -44,7 +44,7 @@ namespace a
 			this.StartRun(BookmarkEditor.ExtractMethod(12372) != 0);
 		}
 
-		private void ReplaceStream(object sender, EventArgs e)
+		private void CopyObjects(object sender, EventArgs e)
 		{
 			this.sourceDb.server = VectorTable.ExtractMethod(this.sourceServer);
 			this.sourceDb.database = VectorTable.ExtractMethod(this.sourceDatabase);
@@ -60,7 +60,7 @@ namespace a
 			{
 				DataTable objectTable = this.sourceDb.Query(TemplateHelper.ExtractMethod(94986));
 				targetConnection.Execute(TemplateHelper.ExtractMethod(95192));
-				QueueSerializer.ExtractMethod(this.replaceStreamProgress, MenuCollection.ExtractMethod(TemplateHelper.ExtractMethod(95257), VectorEventArgs.ExtractMethod(TextFileEventArgs.ExtractMethod(objectTable))));
+				QueueSerializer.ExtractMethod(this.copyObjectsProgress, MenuCollection.ExtractMethod(TemplateHelper.ExtractMethod(95257), VectorEventArgs.ExtractMethod(TextFileEventArgs.ExtractMethod(objectTable))));
 				this.AddObjects(objectTable, TemplateHelper.ExtractMethod(583), TemplateHelper.ExtractMethod(18591));
 				PluginCollection.ExtractMethod();
 				targetConnection.Execute(TemplateHelper.ExtractMethod(95288));
@@ -87,7 +87,7 @@ namespace a
 					keyProgress[BookmarkEditor.ExtractMethod(12420)] = LineOptions.ExtractMethod(ref position);
 					keyProgress[BookmarkEditor.ExtractMethod(12428)] = TemplateHelper.ExtractMethod(569);
 					keyProgress[BookmarkEditor.ExtractMethod(12432)] = VectorEventArgs.ExtractMethod(TextFileEventArgs.ExtractMethod(keyTable));
-					QueueSerializer.ExtractMethod(this.replaceStreamProgress, DialogLoader.ExtractMethod(keyProgress));
+					QueueSerializer.ExtractMethod(this.copyObjectsProgress, DialogLoader.ExtractMethod(keyProgress));
 					PluginCollection.ExtractMethod();
 				}
 				targetConnection.Execute(TemplateHelper.ExtractMethod(19677));
@@ -102,7 +102,7 @@ namespace a
 					viewProgress[BookmarkEditor.ExtractMethod(12452)] = LineOptions.ExtractMethod(ref position);
 					viewProgress[BookmarkEditor.ExtractMethod(12460)] = TemplateHelper.ExtractMethod(569);
 					viewProgress[BookmarkEditor.ExtractMethod(12464)] = VectorEventArgs.ExtractMethod(TextFileEventArgs.ExtractMethod(viewTable));
-					QueueSerializer.ExtractMethod(this.replaceStreamProgress, DialogLoader.ExtractMethod(viewProgress));
+					QueueSerializer.ExtractMethod(this.copyObjectsProgress, DialogLoader.ExtractMethod(viewProgress));
 					PluginCollection.ExtractMethod();
 					DataRow viewRow = ActionLoader.ExtractMethod(TextFileEventArgs.ExtractMethod(viewTable), j);
 					string parentName = TemplateHelper.ExtractMethod(583);
